@@ -13,6 +13,6 @@ public partial class Transport_Master : System.Web.UI.Page
     /// Static, so one chart instance is shared by every request and user of this page, not created
     /// per page.
     /// </summary>
-    static System.Web.UI.DataVisualization.Charting.Chart Chart1 = new System.Web.UI.DataVisualization.Charting.Chart();
-    static System.Web.UI.DataVisualization.Charting.Chart Graph_Chart = new System.Web.UI.DataVisualization.Charting.Chart();
+    protected static System.Web.UI.DataVisualization.Charting.Chart Chart1 = new System.Web.UI.DataVisualization.Charting.Chart();
+    protected static System.Web.UI.DataVisualization.Charting.Chart Graph_Chart = new System.Web.UI.DataVisualization.Charting.Chart();
 }

@@ -169,17 +169,179 @@ public partial class Transport_Master : System.Web.UI.Page
     }
 
     /// <summary>
-    /// Intentionally empty; several handlers call it to reset state, and at present those calls do
-    /// nothing.
+    /// On the first load, takes the signed-in unit and fills the vehicle, route, mode and display
+    /// lists; the handlers that call it on a postback change nothing.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (!IsPostBack)
+        {
+            ViewState["Unit_No"] = Session["Unit"];
+            loadvehicleroute("Both");
+            SqlConn = new SqlConnection(ConfigurationManager.ConnectionStrings["Connection"].ConnectionString);
+            SqlCmd = new SqlCommand("select distinct mode from Registration where Company_code=@unit and isnull(mtf_ignore,0)=0", SqlConn);
+            SqlCmd.Parameters.AddWithValue("@unit", ViewState["Unit_No"]);
+            dt_transport = new SqlDataAdapter(SqlCmd);
+            DataSet ds = new DataSet();
+            dt_transport.Fill(ds);
+            ddlview.Items.Add("---Select---");
+            foreach (DataRow row in ds.Tables[0].Rows)
+            {
+                ddlview.Items.Add(row["mode"].ToString());
+            }
+            chkls_display.Items.Add("Present Out & Pending To Solve");
+        }
+    }
 
+    /// <summary>
+    /// Lists the vehicles and routes of the unit's registrations of one shift; "Both" lists all.
+    /// </summary>
+    public void loadvehicleroute(string shift)
+    {
+        SqlConn = new SqlConnection(ConfigurationManager.ConnectionStrings["Connection"].ConnectionString);
+        SqlCmd = new SqlCommand("select Vehicle_No,Relocate_Class from Registration where Company_code=@unit and isnull(mtf_ignore,0)=0 and (Shift=@shift or @shift='Both')", SqlConn);
+        SqlCmd.Parameters.AddWithValue("@unit", ViewState["Unit_No"]);
+        SqlCmd.Parameters.AddWithValue("@shift", shift);
+        dt_transport = new SqlDataAdapter(SqlCmd);
+        DataSet ds = new DataSet();
+        dt_transport.Fill(ds);
+        chkls_vech.Items.Clear();
+        Chkls_route.Items.Clear();
+        foreach (DataRow row in ds.Tables[0].Rows)
+        {
+            if (row["Vehicle_No"].ToString() != "" && chkls_vech.Items.FindByText(row["Vehicle_No"].ToString()) == null)
+            {
+                chkls_vech.Items.Add(row["Vehicle_No"].ToString());
+            }
+            if (row["Relocate_Class"].ToString() != "" && Chkls_route.Items.FindByText(row["Relocate_Class"].ToString()) == null)
+            {
+                Chkls_route.Items.Add(row["Relocate_Class"].ToString());
+            }
+        }
+        showselected(chk_vech, chkls_vech, txt_vech, "Vehicle");
+        showselected(Chk_route, Chkls_route, txt_route, "Route");
+    }
+
+    /// <summary>
+    /// Ticks or clears every item of a picker, as its "Select All" box says.
+    /// </summary>
+    public void selectall(CheckBox chk, CheckBoxList chkls, TextBox txt, string name)
+    {
+        foreach (ListItem item in chkls.Items)
+        {
+            item.Selected = chk.Checked;
+        }
+        showselected(chk, chkls, txt, name);
+    }
+
+    /// <summary>
+    /// Shows in the picker's box the item chosen, how many when several, or the layout's
+    /// "---Select---" when none; "Select All" stays ticked only while every item is. Returns how
+    /// many are chosen.
+    /// </summary>
+    public int showselected(CheckBox chk, CheckBoxList chkls, TextBox txt, string name)
+    {
+        int selected = 0;
+        string text = "---Select---";
+        foreach (ListItem item in chkls.Items)
+        {
+            if (item.Selected)
+            {
+                selected++;
+                text = item.Text;
+            }
+        }
+        txt.Text = selected > 1 ? name + "(" + selected + ")" : text;
+        chk.Checked = selected > 0 && selected == chkls.Items.Count;
+        return selected;
+    }
+
+    protected void chk_vech_ChekedChange(object sender, EventArgs e)
+    {
+        selectall(chk_vech, chkls_vech, txt_vech, "Vehicle");
+    }
+    protected void chkls_vech_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        showselected(chk_vech, chkls_vech, txt_vech, "Vehicle");
+    }
+    protected void txt_vech_TextChanged(object sender, EventArgs e)
+    {
+        // The box is read-only and only the picker handlers set it, so there is nothing to do here.
+    }
+    protected void Chk_route_ChekedChange(object sender, EventArgs e)
+    {
+        selectall(Chk_route, Chkls_route, txt_route, "Route");
+    }
+    protected void Chkls_route_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        showselected(Chk_route, Chkls_route, txt_route, "Route");
+    }
+    protected void Chk_stage_ChekedChange(object sender, EventArgs e)
+    {
+        selectall(Chk_stage, Chkls_stage, txt_stage, "Stage");
+    }
+    protected void Chkls_stage_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        showselected(Chk_stage, Chkls_stage, txt_stage, "Stage");
+    }
+    /// <summary>
+    /// Choosing any display event shows the hidden filter panel; choosing none hides it.
+    /// </summary>
+    protected void Chk_events_ChekedChange(object sender, EventArgs e)
+    {
+        selectall(chk_display, chkls_display, txt_events, "Display");
+        Panel_Hide.Visible = chk_display.Checked;
+    }
+    protected void Chkls_events_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        Panel_Hide.Visible = showselected(chk_display, chkls_display, txt_events, "Display") > 0;
+    }
+    protected void ddl_session_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        loadvehicleroute(ddl_session.SelectedItem.Value);
+    }
+    protected void ddl_view_type_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        datepick(sender, e);
+    }
+    protected void ddl_view_type_TextChanged(object sender, EventArgs e)
+    {
+        datepick(sender, e);
+    }
+    /// <summary>
+    /// In and Out shows both sets of time pickers, In Only the In ones, Out Only the Out ones, and
+    /// UnRegisterStaff neither.
+    /// </summary>
+    protected void Rbtnlstinout_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        string inout = Rbtnlstinout.SelectedItem.Value;
+        Control[] intime = { lblintime, Image1, lbltimefrm, ddl_fromhr, ddl_frommin, ddl_frommerdian, lbltimeto, ddl_tohr, ddl_tomin, ddl_tomeridian };
+        Control[] outtime = { lblouttime, Image2, lbloutfrom, ddl_fromouthr, ddl_fromoutmin, ddl_fromoutmeri, lbltoout, ddl_toouthr, ddl_tooutmin, ddl_tooutmeri };
+        foreach (Control ctrl in intime)
+        {
+            ctrl.Visible = inout == "Innnn&Out" || inout == "InnnnnOnly";
+        }
+        foreach (Control ctrl in outtime)
+        {
+            ctrl.Visible = inout == "Innnn&Out" || inout == "OutttttttOnly";
+        }
+    }
+    protected void btngo_Click1(object sender, EventArgs e)
+    {
+        searchclick(sender, e);
     }
     protected void btnnew_RadioCheckedChanged(object sender, EventArgs e)
     {
         Page_Load(sender, e);
 
+    }
+    protected void ddlview_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        opendata(ddlview.SelectedItem.Value);
+    }
+    protected void btndelete_Click(object sender, EventArgs e)
+    {
+        deleteagent(txtagent.Text);
     }
     protected void btnOK_Click(object sender, EventArgs e)
     {
@@ -1109,7 +1271,7 @@ public partial class Transport_Master : System.Web.UI.Page
     protected void datepick(object sender, EventArgs e)
     {
         btngo.Enabled = true;
-        if (btnnormal.Checked == true)
+        if (ddl_view_type.SelectedItem.Value == "Normal")
         {
             // The FontUnit integer cast produces a point size, so 2 means 2pt, not the HTML size
             // 2.
@@ -1159,9 +1321,8 @@ public partial class Transport_Master : System.Web.UI.Page
         SqlConnection SqlConn = new SqlConnection(ConfigurationManager.ConnectionStrings["Connection"].ConnectionString);
         // This local connection shadows the field and is opened but never closed here.
         SqlConn.Open();
-        // The placeholder compared here must match the display box text exactly, including spaces;
-        // the layout sets "---Select---", which differs.
-        if (txt_events.Text == " ------ Select ------  ")
+        // The placeholder compared here is the display box text the layout sets when nothing is chosen.
+        if (txt_events.Text == "---Select---")
         {
             Page_Load(sender, e);
             lblalert.Visible = true;

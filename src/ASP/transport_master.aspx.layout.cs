@@ -88,8 +88,7 @@ namespace ASP
             textBox.Font.Bold = true;
             textBox.Font.Names = new string[] { "Book Antiqua" };
             textBox.Font.Size = FontUnit.Medium;
-            // searchclick tests for a different placeholder string, so this initial text does not
-            // match that test.
+            // searchclick tests for this placeholder to tell that no display event is chosen.
             textBox.Text = "---Select---";
             return textBox;
         }

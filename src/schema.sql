@@ -1,0 +1,106 @@
+-- The tables and columns that the Transport Monitor page's queries name.
+CREATE TABLE Company (
+    Company_code nvarchar(20) NOT NULL PRIMARY KEY,
+    Company_Name nvarchar(100) NULL
+);
+
+CREATE TABLE HrDept_Master (
+    Dept_Code nvarchar(20) NOT NULL PRIMARY KEY,
+    Dept_Acr nvarchar(50) NULL
+);
+
+CREATE TABLE Staff_Type_Master (
+    Staff_Code nvarchar(20) NOT NULL PRIMARY KEY,
+    Criteria nvarchar(50) NULL
+);
+
+CREATE TABLE Registration (
+    App_No nvarchar(20) NOT NULL PRIMARY KEY,
+    App_No1 nvarchar(20) NULL,
+    Adm_Date datetime NULL,
+    Unit_No nvarchar(20) NULL,
+    Company_code nvarchar(20) NULL,
+    Register_ID nvarchar(20) NULL,
+    ID_No nvarchar(20) NULL,
+    Mode nvarchar(10) NULL,
+    App_Name nvarchar(100) NULL,
+    Vehicle_No nvarchar(20) NULL,
+    Relationship nvarchar(50) NULL,
+    Parent_Name nvarchar(100) NULL,
+    Address1 nvarchar(100) NULL,
+    Address2 nvarchar(100) NULL,
+    Address3 nvarchar(100) NULL,
+    Address4 nvarchar(100) NULL,
+    Address5 nvarchar(100) NULL,
+    Phone_Res nvarchar(20) NULL,
+    Phone_Off nvarchar(20) NULL,
+    Address1_F nvarchar(100) NULL,
+    Address2_F nvarchar(100) NULL,
+    Address3_F nvarchar(100) NULL,
+    Address4_F nvarchar(100) NULL,
+    Address5_F nvarchar(100) NULL,
+    Phone_Res_F nvarchar(20) NULL,
+    Category nvarchar(50) NULL,
+    Religion nvarchar(50) NULL,
+    Community nvarchar(50) NULL,
+    Sex nvarchar(10) NULL,
+    DOB datetime NULL,
+    Age int NULL,
+    Blood_Group nvarchar(10) NULL,
+    Father_Phone nvarchar(20) NULL,
+    Mother_Phone nvarchar(20) NULL,
+    Person_Phone nvarchar(20) NULL,
+    Marital_status nvarchar(20) NULL,
+    Subject_Studied nvarchar(100) NULL,
+    Examination_Passed nvarchar(100) NULL,
+    Board nvarchar(100) NULL,
+    Year_Pass nvarchar(10) NULL,
+    Institution nvarchar(100) NULL,
+    University nvarchar(100) NULL,
+    Company nvarchar(100) NULL,
+    Designation nvarchar(100) NULL,
+    Experience nvarchar(50) NULL,
+    Dept_Applied nvarchar(20) NULL,
+    Staff_Type nvarchar(20) NULL,
+    Shift nvarchar(20) NULL,
+    Class_Applied nvarchar(50) NULL,
+    Section nvarchar(20) NULL,
+    Photo nvarchar(200) NULL,
+    Study_Proof nvarchar(200) NULL,
+    Community_Cert nvarchar(200) NULL,
+    Transfer_Cert nvarchar(200) NULL,
+    Cycle_Stand nvarchar(50) NULL,
+    Stud_Pass_Photo nvarchar(200) NULL,
+    Family_Ration_Card nvarchar(200) NULL,
+    Father_Proof nvarchar(200) NULL,
+    Mother_Proof nvarchar(200) NULL,
+    Guardian_Proof nvarchar(200) NULL,
+    Staff_Proof nvarchar(200) NULL,
+    Student_Proof nvarchar(200) NULL,
+    Join_Status nvarchar(20) NULL,
+    Join_Date datetime NULL,
+    Mtf_Ignore bit NULL,
+    ApplyDate datetime NULL,
+    Nareration nvarchar(200) NULL,
+    Relocate_Unit nvarchar(50) NULL,
+    Relocate_Class nvarchar(50) NULL,
+    in_time datetime NULL,
+    prov_intime datetime NULL,
+    prov_outtime datetime NULL
+);
+
+CREATE TABLE dept_timings (
+    sno int NOT NULL PRIMARY KEY,
+    dept_name nvarchar(100) NULL,
+    firm_name nvarchar(100) NULL,
+    time_from nvarchar(20) NULL,
+    time_To nvarchar(20) NULL,
+    monday nvarchar(20) NULL,
+    Tuesday nvarchar(20) NULL,
+    WednesDay nvarchar(20) NULL,
+    ThursDay nvarchar(20) NULL,
+    Friday nvarchar(20) NULL,
+    saturday nvarchar(20) NULL,
+    sunday nvarchar(20) NULL,
+    terminals nvarchar(100) NULL
+);
