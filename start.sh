@@ -17,6 +17,7 @@ stop() {
 if [ "$1" = stop ]; then stop; exit 0; fi
 stop
 mkdir -p "$RUN_DIR"
+chmod 755 "$RUN_DIR"  # nginx workers write request bodies there
 dotnet build -nologo -v q TransportMonitor.csproj > "$RUN_DIR/build.log" || { cat "$RUN_DIR/build.log"; exit 1; }
 python3 stubs/sqlserver.py 14330 "$RUN_DIR/transport.db" src/schema.sql > "$RUN_DIR/sqlserver.log" 2>&1 &
 echo $! > "$RUN_DIR/sqlserver.pid"

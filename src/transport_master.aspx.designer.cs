@@ -127,9 +127,9 @@ public partial class Transport_Master
     protected global::System.Web.UI.WebControls.Button btndelete;
     protected global::System.Web.UI.WebControls.Button btnload;
     protected global::System.Web.UI.WebControls.Button btnunload;
-    protected global::System.Web.UI.WebControls.ImageButton imgexcel;
-    protected global::System.Web.UI.WebControls.ImageButton imgexcelunload;
-    protected global::System.Web.UI.WebControls.ImageButton imgexcelhistory;
+    protected global::System.Web.UI.WebControls.Button imgexcel;
+    protected global::System.Web.UI.WebControls.Button imgexcelunload;
+    protected global::System.Web.UI.WebControls.Button imgexcelhistory;
     protected global::System.Web.UI.WebControls.Button btnOK;
     protected global::System.Web.UI.WebControls.GridView Gridviewhistory;
     protected global::System.Web.UI.WebControls.GridView Gridviewload;

@@ -130,7 +130,7 @@ public partial class transportmod_transport_master_aspx : global::Transport_Mast
         System.Web.UI.WebControls.DropDownList @__ctrl6 = this.@__BuildControlddlview();
         @__parser.AddParsedSubObject(@__ctrl6);
         @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
-        System.Web.UI.WebControls.ImageButton @__ctrl7 = this.@__BuildControlimgexcelhistory();
+        System.Web.UI.WebControls.Button @__ctrl7 = this.@__BuildControlimgexcelhistory();
         @__parser.AddParsedSubObject(@__ctrl7);
         @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
         System.Web.UI.WebControls.GridView @__ctrl8 = this.@__BuildControlGridviewhistory();
@@ -199,7 +199,7 @@ public partial class transportmod_transport_master_aspx : global::Transport_Mast
         System.Web.UI.WebControls.Button @__ctrl29 = this.@__BuildControlbtnload();
         @__parser.AddParsedSubObject(@__ctrl29);
         @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
-        System.Web.UI.WebControls.ImageButton @__ctrl30 = this.@__BuildControlimgexcel();
+        System.Web.UI.WebControls.Button @__ctrl30 = this.@__BuildControlimgexcel();
         @__parser.AddParsedSubObject(@__ctrl30);
         @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
         System.Web.UI.WebControls.Label @__ctrl31 = this.@__BuildControllblloadcount();
@@ -244,7 +244,7 @@ public partial class transportmod_transport_master_aspx : global::Transport_Mast
         System.Web.UI.WebControls.Button @__ctrl44 = this.@__BuildControlbtnunload();
         @__parser.AddParsedSubObject(@__ctrl44);
         @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
-        System.Web.UI.WebControls.ImageButton @__ctrl45 = this.@__BuildControlimgexcelunload();
+        System.Web.UI.WebControls.Button @__ctrl45 = this.@__BuildControlimgexcelunload();
         @__parser.AddParsedSubObject(@__ctrl45);
         @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
         System.Web.UI.WebControls.Label @__ctrl46 = this.@__BuildControllblunloadcount();
@@ -353,15 +353,15 @@ public partial class transportmod_transport_master_aspx : global::Transport_Mast
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    private System.Web.UI.WebControls.ImageButton @__BuildControlimgexcelhistory() {
-        System.Web.UI.WebControls.ImageButton @__ctrl;
-        @__ctrl = new System.Web.UI.WebControls.ImageButton();
+    private System.Web.UI.WebControls.Button @__BuildControlimgexcelhistory() {
+        System.Web.UI.WebControls.Button @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.Button();
         this.imgexcelhistory = @__ctrl;
         @__ctrl.TemplateControl = this;
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "imgexcelhistory";
-        @__ctrl.AlternateText = "Excel";
-        @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.imgexcelhistory_click);
+        @__ctrl.Text = "Excel";
+        @__ctrl.Click += new System.EventHandler(this.imgexcelhistory_click);
         return @__ctrl;
     }
 
@@ -660,15 +660,15 @@ public partial class transportmod_transport_master_aspx : global::Transport_Mast
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    private System.Web.UI.WebControls.ImageButton @__BuildControlimgexcel() {
-        System.Web.UI.WebControls.ImageButton @__ctrl;
-        @__ctrl = new System.Web.UI.WebControls.ImageButton();
+    private System.Web.UI.WebControls.Button @__BuildControlimgexcel() {
+        System.Web.UI.WebControls.Button @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.Button();
         this.imgexcel = @__ctrl;
         @__ctrl.TemplateControl = this;
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "imgexcel";
-        @__ctrl.AlternateText = "Excel";
-        @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.imgexcel_click);
+        @__ctrl.Text = "Excel";
+        @__ctrl.Click += new System.EventHandler(this.imgexcel_click);
         return @__ctrl;
     }
 
@@ -862,15 +862,15 @@ public partial class transportmod_transport_master_aspx : global::Transport_Mast
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    private System.Web.UI.WebControls.ImageButton @__BuildControlimgexcelunload() {
-        System.Web.UI.WebControls.ImageButton @__ctrl;
-        @__ctrl = new System.Web.UI.WebControls.ImageButton();
+    private System.Web.UI.WebControls.Button @__BuildControlimgexcelunload() {
+        System.Web.UI.WebControls.Button @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.Button();
         this.imgexcelunload = @__ctrl;
         @__ctrl.TemplateControl = this;
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "imgexcelunload";
-        @__ctrl.AlternateText = "Excel";
-        @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.imgexcelunload_click);
+        @__ctrl.Text = "Excel";
+        @__ctrl.Click += new System.EventHandler(this.imgexcelunload_click);
         return @__ctrl;
     }
 
