@@ -11,6 +11,7 @@ using System.Data.SqlClient;
 using System.Configuration;
 using System.Drawing;
 using System.Data.SqlTypes;
+using ClosedXML.Excel;
 using Spreadsheet = FarPoint.Web.Spread.SheetView;
 
 public partial class Transport_Master : System.Web.UI.Page
@@ -471,12 +472,15 @@ public partial class Transport_Master : System.Web.UI.Page
         string fromloaddate = txtunloadfromdate.Text;
         string toloaddate=txtunloadtodate.Text;
         string appno = txtunloadno.Text;
-        // Both date boxes must hold dd/mm/yyyy; an empty or malformed entry leaves fewer than
-        // three parts and indexing [2] throws.
-        string[] unloaddate = fromloaddate.Split('/');
-        string unloaddatestr = unloaddate[2].ToString() + '-' + unloaddate[1].ToString() + '-' + unloaddate[0].ToString();
-        string[] unloaddt = toloaddate.Split('/');
-        string unloaddtstr = unloaddt[2].ToString() + '-' + unloaddt[1].ToString() + '-' + unloaddt[0].ToString();
+        // Both date boxes must hold dd/mm/yyyy when the date option is checked; they are split
+        // only then, as they may be empty otherwise.
+        if (btnunloaddate.Checked)
+        {
+            string[] unloaddate = fromloaddate.Split('/');
+            string unloaddatestr = unloaddate[2].ToString() + '-' + unloaddate[1].ToString() + '-' + unloaddate[0].ToString();
+            string[] unloaddt = toloaddate.Split('/');
+            string unloaddtstr = unloaddt[2].ToString() + '-' + unloaddt[1].ToString() + '-' + unloaddt[0].ToString();
+        }
         DataSet ds = new DataSet();
 
         if (btnunloaddate.Checked)
@@ -547,17 +551,21 @@ public partial class Transport_Master : System.Web.UI.Page
             {
                 
              string From = ds.Tables[0].Rows[i]["Adm_Date"].ToString();
-            string[] fromsplit = From.Split('/');
-            // Expects Adm_Date as d/m/y text; the 105 style used by some queries yields dashes,
-            // which leaves a single part, and Convert throws.
+            // Adm_Date comes as d/m/y text, with slashes in the 103 style and dashes in the 105
+            // style that some queries use.
+            string[] fromsplit = From.Split('/', '-');
             int fromday = Convert.ToInt32(fromsplit[0].ToString());
             int frommonth = Convert.ToInt32(fromsplit[1].ToString());
             int fromyear = Convert.ToInt32(fromsplit[2].ToString());
 
             // prov_outtime is null for vehicles not yet unloaded, which makes this an empty
-            // string, and Convert.ToInt32 on it throws.
+            // string; such a vehicle counts no days since its admission.
             string to  = ds.Tables[0].Rows[i]["prov_outtimedate"].ToString();
-            string[] tosplit = to.Split('/');
+            if (to == "")
+            {
+                to = From;
+            }
+            string[] tosplit = to.Split('/', '-');
             int today = Convert.ToInt32(tosplit[0].ToString());
             int tomonth = Convert.ToInt32(tosplit[1].ToString());
             int toyear = Convert.ToInt32(tosplit[2].ToString());
@@ -664,11 +672,15 @@ public partial class Transport_Master : System.Web.UI.Page
         string from = txtfromtodate.Text;
         string to = txttotodate.Text;
         string appno = txttoloadnumber.Text;
-        // txtfromtodate and txttotodate must hold dd/mm/yyyy or the [2] index throws.
-        string[] loaddate = from.Split('/');
-        string loaddatestr = loaddate[2].ToString() + '-' + loaddate[1].ToString() + '-' + loaddate[0].ToString();
-        string[] loaddt = to.Split('/');
-        string loaddtstr = loaddt[2].ToString() + '-' + loaddt[1].ToString() + '-' + loaddt[0].ToString();
+        // txtfromtodate and txttotodate must hold dd/mm/yyyy when the date option is checked; they
+        // are split only then.
+        if (btnloaddate.Checked)
+        {
+            string[] loaddate = from.Split('/');
+            string loaddatestr = loaddate[2].ToString() + '-' + loaddate[1].ToString() + '-' + loaddate[0].ToString();
+            string[] loaddt = to.Split('/');
+            string loaddtstr = loaddt[2].ToString() + '-' + loaddt[1].ToString() + '-' + loaddt[0].ToString();
+        }
         DataSet ds = new DataSet();
        
         if (btnloaddate.Checked)
@@ -742,15 +754,19 @@ public partial class Transport_Master : System.Web.UI.Page
                 
 
                 string From = ds.Tables[0].Rows[i]["Adm_Date"].ToString();
-                string[] fromsplit = From.Split('/');
+                string[] fromsplit = From.Split('/', '-');
                 int fromday = Convert.ToInt32(fromsplit[0].ToString());
                 int frommonth = Convert.ToInt32(fromsplit[1].ToString());
                 int fromyear = Convert.ToInt32(fromsplit[2].ToString());
 
-                // prov_intime is null for vehicles not yet loaded, so this string is empty and the
-                // day parse throws.
+                // prov_intime is null for vehicles not yet loaded, so this string is empty; such a
+                // vehicle counts no days since its admission.
                 string todate = ds.Tables[0].Rows[i]["prov_intimedate"].ToString();
-                string[] tosplit = todate.Split('/');
+                if (todate == "")
+                {
+                    todate = From;
+                }
+                string[] tosplit = todate.Split('/', '-');
                 int today = Convert.ToInt32(tosplit[0].ToString());
                 int tomonth = Convert.ToInt32(tosplit[1].ToString());
                 int toyear = Convert.ToInt32(tosplit[2].ToString());
@@ -877,10 +893,13 @@ public partial class Transport_Master : System.Web.UI.Page
         string from = txtfromtodate.Text;
         string to = txttotodate.Text;
         string appno = txttoloadnumber.Text;
-        string[] loaddate = from.Split('/');
-        string loaddatestr = loaddate[2].ToString() + '-' + loaddate[1].ToString() + '-' + loaddate[0].ToString();
-        string[] loaddt = to.Split('/');
-        string loaddtstr = loaddt[2].ToString() + '-' + loaddt[1].ToString() + '-' + loaddt[0].ToString();
+        if (btnloaddate.Checked)
+        {
+            string[] loaddate = from.Split('/');
+            string loaddatestr = loaddate[2].ToString() + '-' + loaddate[1].ToString() + '-' + loaddate[0].ToString();
+            string[] loaddt = to.Split('/');
+            string loaddtstr = loaddt[2].ToString() + '-' + loaddt[1].ToString() + '-' + loaddt[0].ToString();
+        }
         DataSet ds = new DataSet();
        
         if (btnloaddate.Checked)
@@ -952,13 +971,17 @@ public partial class Transport_Master : System.Web.UI.Page
             {
                 
                 string From = ds.Tables[0].Rows[i]["Adm_Date"].ToString();
-                string[] fromsplit = From.Split('/');
+                string[] fromsplit = From.Split('/', '-');
                 int fromday = Convert.ToInt32(fromsplit[0].ToString());
                 int frommonth = Convert.ToInt32(fromsplit[1].ToString());
                 int fromyear = Convert.ToInt32(fromsplit[2].ToString());
 
                 string todate = ds.Tables[0].Rows[i]["in_timedate"].ToString();
-                string[] tosplit = todate.Split('/');
+                if (todate == "")
+                {
+                    todate = From;
+                }
+                string[] tosplit = todate.Split('/', '-');
                 int today = Convert.ToInt32(tosplit[0].ToString());
                 int tomonth = Convert.ToInt32(tosplit[1].ToString());
                 int toyear = Convert.ToInt32(tosplit[2].ToString());
@@ -1034,8 +1057,8 @@ public partial class Transport_Master : System.Web.UI.Page
     }
 
     /// <summary>
-    /// Builds the loaded list for export and opens the download page in a pop-up window; the table
-    /// built here is not passed to that page.
+    /// Builds the loaded list for export, saves it as the workbook it names and opens the download
+    /// page for it in a pop-up window.
     /// </summary>
     protected void imgexcel_click(object sender, EventArgs e)
     {
@@ -1109,6 +1132,11 @@ public partial class Transport_Master : System.Web.UI.Page
 
             string filenamewithoutext = "Loaded_" + appno + "_" + repo + "_" + datestr;
             string filenamewithext = filenamewithoutext + ".xlsx";
+
+            // Saves the table as the workbook that the download page sends, beside this page.
+            XLWorkbook workbook = new XLWorkbook();
+            workbook.Worksheets.Add(dt, sheetname);
+            workbook.SaveAs(Server.MapPath(filenamewithext));
 
             // The file name goes into the query string unencoded; g is always 0 on this instance.
             string szURL = "Fileopenxl.aspx?act=download&fname=" + filenamewithext + "&sno=" + g;
@@ -1193,6 +1221,11 @@ public partial class Transport_Master : System.Web.UI.Page
             string filenamewithoutext = "Loaded_" + appno + "_" + repo + "_" + datestr;
             string filenamewithext = filenamewithoutext + ".xlsx";
 
+            // Saves the table as the workbook that the download page sends, beside this page.
+            XLWorkbook workbook = new XLWorkbook();
+            workbook.Worksheets.Add(dt, sheetname);
+            workbook.SaveAs(Server.MapPath(filenamewithext));
+
             string szURL = "Fileopenxl.aspx?act=download&fname=" + filenamewithext + "&sno=" + g;
             Response.Write("<script language=javascript>window.open('" + szURL + "','Excel','scrollbars=yes,resizable=yes,status=yes,top=30,left=10,width=166,height=390');</script>");
         }
@@ -1256,6 +1289,11 @@ public partial class Transport_Master : System.Web.UI.Page
 
             string filenamewithoutext = "Loaded_" + appno + "_" + repo + "_" + datestr;
             string filenamewithext = filenamewithoutext + ".xlsx";
+
+            // Saves the table as the workbook that the download page sends, beside this page.
+            XLWorkbook workbook = new XLWorkbook();
+            workbook.Worksheets.Add(dt, sheetname);
+            workbook.SaveAs(Server.MapPath(filenamewithext));
 
             string szURL = "Fileopenxl.aspx?act=download&fname=" + filenamewithext + "&sno=" + g;
             Response.Write("<script language=javascript>window.open('" + szURL + "','Excel','scrollbars=yes,resizable=yes,status=yes,top=30,left=10,width=166,height=390');</script>");

@@ -10,7 +10,7 @@ public class SignInModule : IHttpModule
 
     public void Init(HttpApplication context)
     {
-        context.PostAcquireRequestState += delegate
+        context.AcquireRequestState += delegate
         {
             var session = context.Context.Session;
             if (session != null && session["UserName"] == null)

@@ -361,6 +361,7 @@ public partial class transportmod_transport_master_aspx : global::Transport_Mast
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "imgexcelhistory";
         @__ctrl.Text = "Excel";
+        this.ScriptManager1.RegisterPostBackControl(@__ctrl);
         @__ctrl.Click += new System.EventHandler(this.imgexcelhistory_click);
         return @__ctrl;
     }
@@ -668,6 +669,7 @@ public partial class transportmod_transport_master_aspx : global::Transport_Mast
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "imgexcel";
         @__ctrl.Text = "Excel";
+        this.ScriptManager1.RegisterPostBackControl(@__ctrl);
         @__ctrl.Click += new System.EventHandler(this.imgexcel_click);
         return @__ctrl;
     }
@@ -870,6 +872,7 @@ public partial class transportmod_transport_master_aspx : global::Transport_Mast
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "imgexcelunload";
         @__ctrl.Text = "Excel";
+        this.ScriptManager1.RegisterPostBackControl(@__ctrl);
         @__ctrl.Click += new System.EventHandler(this.imgexcelunload_click);
         return @__ctrl;
     }
