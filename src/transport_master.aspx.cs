@@ -180,7 +180,7 @@ public partial class Transport_Master : System.Web.UI.Page
             ViewState["Unit_No"] = Session["Unit"];
             loadvehicleroute("Both");
             SqlConn = new SqlConnection(ConfigurationManager.ConnectionStrings["Connection"].ConnectionString);
-            SqlCmd = new SqlCommand("select distinct mode from Registration where Company_code=@unit and isnull(mtf_ignore,0)=0", SqlConn);
+            SqlCmd = new SqlCommand("select distinct mode from Registration where Company_code=@unit and isnull(mtf_ignore,0)=0 order by mode", SqlConn);
             SqlCmd.Parameters.AddWithValue("@unit", ViewState["Unit_No"]);
             dt_transport = new SqlDataAdapter(SqlCmd);
             DataSet ds = new DataSet();
@@ -887,8 +887,6 @@ public partial class Transport_Master : System.Web.UI.Page
     protected void Gridviewload_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         SqlConn = new SqlConnection(ConfigurationManager.ConnectionStrings["Connection"].ConnectionString);
-        // The new page index must be set before DataBind for the grid to show that page.
-        Gridviewload.PageIndex = e.NewPageIndex;
         string loadtype = ddlloadnumber.SelectedItem.Value.ToString();
         string from = txtfromtodate.Text;
         string to = txttotodate.Text;
@@ -1053,6 +1051,10 @@ public partial class Transport_Master : System.Web.UI.Page
                 }
             }
 
+            // Binding while the table is shorter than the new page sends the grid back to the first
+            // page, so the new page index is set once every row is in, and the grid bound again.
+            Gridviewload.PageIndex = e.NewPageIndex;
+            Gridviewload.DataBind();
         }
     }
 

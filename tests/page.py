@@ -3,6 +3,7 @@ session cookie, reads the form's fields from each answer and posts them back wit
 user makes."""
 import html.parser
 import http.cookiejar
+import re
 import urllib.parse
 import urllib.request
 
@@ -56,10 +57,11 @@ class Page:
             self.fields, self.options, self.ticks = form.fields, form.options, form.ticks
         return self
 
-    def post(self, target='', changes=None, button=None):
-        """Posts the form back: target raises a control's auto postback, button clicks a button;
-        changes sets fields by control ID (True ticks an option, None unticks it or clears a box)."""
-        fields = dict(self.fields, __EVENTTARGET=PREFIX + target if target else '', __EVENTARGUMENT='')
+    def post(self, target='', changes=None, button=None, argument=''):
+        """Posts the form back: target raises a control's auto postback (with its argument), button
+        clicks a button; changes sets fields by control ID (True ticks an option, None unticks it or
+        clears a box)."""
+        fields = dict(self.fields, __EVENTTARGET=PREFIX + target if target else '', __EVENTARGUMENT=argument)
         for name, value in (changes or {}).items():
             fields.pop(PREFIX + name, None)
             if value is True:
@@ -70,14 +72,19 @@ class Page:
             fields[PREFIX + button] = button
         return self.open(self.url, urllib.parse.urlencode(fields).encode())
 
-    def click_image(self, button):
-        fields = dict(self.fields, __EVENTTARGET='', __EVENTARGUMENT='')
-        fields[PREFIX + button + '.x'] = '5'
-        fields[PREFIX + button + '.y'] = '5'
-        return self.open(self.url, urllib.parse.urlencode(fields).encode())
-
     def value(self, control):
         return self.fields.get(PREFIX + control)
 
     def items(self, control):
         return self.options.get(PREFIX + control)
+
+    def label(self, control):
+        match = re.search(r'<span id="ctl00_MainContent_%s"[^>]*>(.*?)</span>' % control, self.text, re.S)
+        return match and match.group(1)
+
+    def grid(self, control):
+        """The rows of a grid, each a list of its cells' text, without the header and pager rows."""
+        table = re.search(r'<table[^>]*id="ctl00_MainContent_%s".*?</table>' % control, self.text, re.S)
+        rows = re.findall(r'<tr[^>]*>(.*?)</tr>', table.group(0) if table else '', re.S)
+        return [[re.sub(r'<[^>]+>|&nbsp;', '', c).strip() for c in re.findall(r'<td[^>]*>(.*?)</td>', r, re.S)]
+                for r in rows[1:] if 'colspan' not in r]

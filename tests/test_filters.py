@@ -5,15 +5,6 @@ from conftest import register
 from page import Page
 
 
-def cells(page, grid):
-    table = re.search(r'<table[^>]*id="ctl00_MainContent_%s".*?</table>' % grid, page.text, re.S)
-    if not table:
-        return []
-    rows = re.findall(r'<tr[^>]*>(.*?)</tr>', table.group(0), re.S)
-    return [[re.sub(r'<[^>]+>|&nbsp;', '', c).strip() for c in re.findall(r'<td[^>]*>(.*?)</td>', r, re.S)]
-            for r in rows[1:]]
-
-
 def vehicles(db):
     register(db, '1', Vehicle_No='TN01', Relocate_Class='R1', Shift='Morning')
     register(db, '2', Vehicle_No='TN02', Relocate_Class='R2', Shift='Afternoon')
@@ -99,5 +90,5 @@ def test_go_lists_vehicles_loaded_in_range_and_not_unloaded(db):
     register(db, '4', Vehicle_No='TN04', in_time='2026-12-07 08:30:00', Company_code='2')
     page = Page().post('chkls_display$0', {'chkls_display$0': True})
     page.post(changes={'txtfrom': '01/12/2026', 'txtto': '20/12/2026'}, button='btngo')
-    assert cells(page, 'Gridviewhistory') == [['1', 'TN01', '01/12/2026', '05/12/2026', '', 'North Unit']]
-    assert re.search(r'id="ctl00_MainContent_lblrecord"[^>]*>1<', page.text)
+    assert page.grid('Gridviewhistory') == [['1', 'TN01', '01/12/2026', '05/12/2026', '', 'North Unit']]
+    assert page.label('lblrecord') == '1'
