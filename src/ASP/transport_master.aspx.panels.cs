@@ -361,6 +361,8 @@ public partial class transportmod_transport_master_aspx : global::Transport_Mast
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "imgexcelhistory";
         @__ctrl.Text = "Excel";
+        // The export writes its script into the response, which a partial postback cannot carry,
+        // so this button posts the whole page.
         this.ScriptManager1.RegisterPostBackControl(@__ctrl);
         @__ctrl.Click += new System.EventHandler(this.imgexcelhistory_click);
         return @__ctrl;
@@ -669,6 +671,8 @@ public partial class transportmod_transport_master_aspx : global::Transport_Mast
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "imgexcel";
         @__ctrl.Text = "Excel";
+        // The export writes its script into the response, which a partial postback cannot carry,
+        // so this button posts the whole page.
         this.ScriptManager1.RegisterPostBackControl(@__ctrl);
         @__ctrl.Click += new System.EventHandler(this.imgexcel_click);
         return @__ctrl;
@@ -872,6 +876,8 @@ public partial class transportmod_transport_master_aspx : global::Transport_Mast
         @__ctrl.ApplyStyleSheetSkin(this.Page);
         @__ctrl.ID = "imgexcelunload";
         @__ctrl.Text = "Excel";
+        // The export writes its script into the response, which a partial postback cannot carry,
+        // so this button posts the whole page.
         this.ScriptManager1.RegisterPostBackControl(@__ctrl);
         @__ctrl.Click += new System.EventHandler(this.imgexcelunload_click);
         return @__ctrl;
