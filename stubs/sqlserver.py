@@ -66,19 +66,10 @@ def tsql_getdate():
 
 def close_paren(sql, start):
     """Index of the parenthesis that closes the one opened just before start."""
-    depth, i, quote = 1, start, False
-    while i < len(sql):
-        c = sql[i]
-        if c == "'":
-            quote = not quote
-        elif not quote and c == '(':
-            depth += 1
-        elif not quote and c == ')':
-            depth -= 1
-            if depth == 0:
-                return i
-        i += 1
-    raise sqlite3.OperationalError("Incorrect syntax near '('.")
+    end = start + len(split_top(sql[start:], ')')[0])
+    if end == len(sql):
+        raise sqlite3.OperationalError("Incorrect syntax near '('.")
+    return end
 
 
 def translate(sql):
@@ -98,17 +89,18 @@ def translate(sql):
 
 
 def split_top(text, sep=','):
+    """Splits text on sep where it stands outside quotes and parentheses."""
     parts, depth, quote, last = [], 0, False, 0
     for i, c in enumerate(text):
         if c == "'":
             quote = not quote
+        elif not quote and depth == 0 and c == sep:
+            parts.append(text[last:i])
+            last = i + 1
         elif not quote and c == '(':
             depth += 1
         elif not quote and c == ')':
             depth -= 1
-        elif not quote and depth == 0 and c == sep:
-            parts.append(text[last:i])
-            last = i + 1
     parts.append(text[last:])
     return parts
 
