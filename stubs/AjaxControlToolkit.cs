@@ -5,10 +5,10 @@ using System.Web.UI;
 
 namespace AjaxControlToolkit
 {
-    public enum PopupControlPopupPosition { Center, Top, Left, Bottom, Right }
+    public enum PopupControlPopupPosition { Bottom }
 
     [Flags]
-    public enum FilterTypes { Custom = 1, Numbers = 2, UppercaseLetters = 4, LowercaseLetters = 8 }
+    public enum FilterTypes { Custom = 1, Numbers = 2 }
 
     public abstract class ExtenderControlBase : Control
     {

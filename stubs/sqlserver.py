@@ -52,12 +52,10 @@ def tsql_convert(value, style):
 
 
 def tsql_datediff(part, start, end):
+    """DATEDIFF(day, ...): the number of day boundaries between the two dates."""
     if start is None or end is None:
         return None
-    start, end = parse_date(start), parse_date(end)
-    if part.lower() in ('day', 'dd', 'd'):
-        return (end.date() - start.date()).days
-    return int((end - start).total_seconds())
+    return (parse_date(end).date() - parse_date(start).date()).days
 
 
 def tsql_getdate():
@@ -236,13 +234,14 @@ class Reader:
         self.take(self.unpack('<I') - 4)
 
     def value(self):
-        """Reads a parameter's TYPE_INFO and value, as SqlClient writes them."""
+        """Reads a parameter's TYPE_INFO and value as SqlClient writes them for AddWithValue: text as
+        nvarchar (partly length-prefixed chunks when longer than 4000 characters), whole numbers as
+        intn."""
         kind = self.unpack('<B')
-        if kind in (0xE7, 0xA7, 0xEF, 0xAF, 0xA5, 0xAD):  # n/varchar, n/char, varbinary, binary
+        if kind == 0xE7:
             size = self.unpack('<H')
-            if kind in (0xE7, 0xA7, 0xEF, 0xAF):
-                self.take(5)
-            if size == 0xFFFF:  # (max): partly length-prefixed chunks
+            self.take(5)
+            if size == 0xFFFF:
                 if self.unpack('<Q') == 0xFFFFFFFFFFFFFFFF:
                     return None
                 data = b''
@@ -256,25 +255,11 @@ class Reader:
                 if length == 0xFFFF:
                     return None
                 data = self.take(length)
-            if kind in (0xE7, 0xEF):
-                return data.decode('utf-16-le')
-            return data.decode('latin-1') if kind in (0xA7, 0xAF) else data
-        if kind in (0x26, 0x68, 0x6D, 0x6F):  # intn, bitn, floatn, datetimen
+            return data.decode('utf-16-le')
+        if kind == 0x26:
             self.take(1)
             length = self.unpack('<B')
-            if length == 0:
-                return None
-            data = self.take(length)
-            if kind == 0x26:
-                return int.from_bytes(data, 'little', signed=True)
-            if kind == 0x68:
-                return data[0]
-            if kind == 0x6D:
-                return struct.unpack('<d' if length == 8 else '<f', data)[0]
-            days, ticks = struct.unpack('<iI', data)
-            return (EPOCH + datetime.timedelta(days=days, seconds=ticks / 300)).strftime('%Y-%m-%d %H:%M:%S.%f')[:23]
-        if kind == 0x30:  # tinyint
-            return self.unpack('<B')
+            return int.from_bytes(self.take(length), 'little', signed=True) if length else None
         raise ValueError('parameter type 0x%02x is not supported by the stand-in' % kind)
 
 
