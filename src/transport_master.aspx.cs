@@ -1059,6 +1059,16 @@ public partial class Transport_Master : System.Web.UI.Page
     }
 
     /// <summary>
+    /// Saves an export's table as the workbook that the download page sends, beside this page.
+    /// </summary>
+    public void saveworkbook(DataTable dt, string sheetname, string filename)
+    {
+        XLWorkbook workbook = new XLWorkbook();
+        workbook.Worksheets.Add(dt, sheetname);
+        workbook.SaveAs(Server.MapPath(filename));
+    }
+
+    /// <summary>
     /// Builds the loaded list for export, saves it as the workbook it names and opens the download
     /// page for it in a pop-up window.
     /// </summary>
@@ -1135,10 +1145,7 @@ public partial class Transport_Master : System.Web.UI.Page
             string filenamewithoutext = "Loaded_" + appno + "_" + repo + "_" + datestr;
             string filenamewithext = filenamewithoutext + ".xlsx";
 
-            // Saves the table as the workbook that the download page sends, beside this page.
-            XLWorkbook workbook = new XLWorkbook();
-            workbook.Worksheets.Add(dt, sheetname);
-            workbook.SaveAs(Server.MapPath(filenamewithext));
+            saveworkbook(dt, sheetname, filenamewithext);
 
             // The file name goes into the query string unencoded; g is always 0 on this instance.
             string szURL = "Fileopenxl.aspx?act=download&fname=" + filenamewithext + "&sno=" + g;
@@ -1223,10 +1230,7 @@ public partial class Transport_Master : System.Web.UI.Page
             string filenamewithoutext = "Loaded_" + appno + "_" + repo + "_" + datestr;
             string filenamewithext = filenamewithoutext + ".xlsx";
 
-            // Saves the table as the workbook that the download page sends, beside this page.
-            XLWorkbook workbook = new XLWorkbook();
-            workbook.Worksheets.Add(dt, sheetname);
-            workbook.SaveAs(Server.MapPath(filenamewithext));
+            saveworkbook(dt, sheetname, filenamewithext);
 
             string szURL = "Fileopenxl.aspx?act=download&fname=" + filenamewithext + "&sno=" + g;
             Response.Write("<script language=javascript>window.open('" + szURL + "','Excel','scrollbars=yes,resizable=yes,status=yes,top=30,left=10,width=166,height=390');</script>");
@@ -1292,10 +1296,7 @@ public partial class Transport_Master : System.Web.UI.Page
             string filenamewithoutext = "Loaded_" + appno + "_" + repo + "_" + datestr;
             string filenamewithext = filenamewithoutext + ".xlsx";
 
-            // Saves the table as the workbook that the download page sends, beside this page.
-            XLWorkbook workbook = new XLWorkbook();
-            workbook.Worksheets.Add(dt, sheetname);
-            workbook.SaveAs(Server.MapPath(filenamewithext));
+            saveworkbook(dt, sheetname, filenamewithext);
 
             string szURL = "Fileopenxl.aspx?act=download&fname=" + filenamewithext + "&sno=" + g;
             Response.Write("<script language=javascript>window.open('" + szURL + "','Excel','scrollbars=yes,resizable=yes,status=yes,top=30,left=10,width=166,height=390');</script>");
