@@ -126,22 +126,25 @@ public partial class Transport_Master : System.Web.UI.Page
                 // open transaction is rejected by SqlClient otherwise.
                 SqlCmd3.Transaction = trans3;
                 SqlCmd3.ExecuteNonQuery();
-                // The select runs inside the same transaction, so it sees the rows the statement
-                // just wrote before they are committed.
-                SqlCmd3 = new SqlCommand(sqlstr, SqlCon3);
-                SqlCmd3.Transaction = trans3;
-                dt3.SelectCommand = SqlCmd3;
-                dt3.Fill(ds3);
-                // Committing here ends the transaction, and the return that follows leaves the
-                // loop after its first pass.
-                trans3.Commit();
-                boolval3 = true;
-                return boolval3;
             }
-           
+            // The select runs inside the same transaction, so it sees the rows the statements
+            // just wrote before they are committed.
+            SqlCmd3 = new SqlCommand(sqlstr, SqlCon3);
+            SqlCmd3.Transaction = trans3;
+            dt3.SelectCommand = SqlCmd3;
+            dt3.Fill(ds3);
+            trans3.Commit();
+            boolval3 = true;
+            return boolval3;
         }
         catch
         {
+            // A failed statement undoes the ones before it.
+            trans3.Rollback();
+        }
+        finally
+        {
+            SqlCon3.Close();
         }
         boolval3 = false;
         return boolval3;
@@ -381,6 +384,7 @@ public partial class Transport_Master : System.Web.UI.Page
             dt_transport = new SqlDataAdapter(SqlCmd);
             SqlConn.Open();
             SqlCmd.ExecuteNonQuery();
+            SqlConn.Close();
 
             DataTable Dt = (DataTable)ViewState["ItemTable"];
             int sct_count = 0;
@@ -393,9 +397,8 @@ public partial class Transport_Master : System.Web.UI.Page
             // table holds fewer rows than there are section items.
             for (int count1 = 0; count1 < sct_count; count1++)
             {
-                // Index count1 moves forward while rows shift down after each removal, so the rows
-                // removed are 0, 2, 4 and so on of the original order.
-                row = Dt.Rows[count1];
+                // The rows shift down after each removal, so the front row is always at index 0.
+                row = Dt.Rows[0];
                 Dt.Rows.Remove(row);
             }
             ViewState["ItemTable"] = Dt;
@@ -473,23 +476,24 @@ public partial class Transport_Master : System.Web.UI.Page
         string toloaddate=txtunloadtodate.Text;
         string appno = txtunloadno.Text;
         // Both date boxes must hold dd/mm/yyyy when the date option is checked; they are split
-        // only then, as they may be empty otherwise.
+        // only then, as they may be empty otherwise, and turned into yyyy-mm-dd for the range test.
+        string unloaddatestr = "", unloaddtstr = "";
         if (btnunloaddate.Checked)
         {
             string[] unloaddate = fromloaddate.Split('/');
-            string unloaddatestr = unloaddate[2].ToString() + '-' + unloaddate[1].ToString() + '-' + unloaddate[0].ToString();
+            unloaddatestr = unloaddate[2].ToString() + '-' + unloaddate[1].ToString() + '-' + unloaddate[0].ToString();
             string[] unloaddt = toloaddate.Split('/');
-            string unloaddtstr = unloaddt[2].ToString() + '-' + unloaddt[1].ToString() + '-' + unloaddt[0].ToString();
+            unloaddtstr = unloaddt[2].ToString() + '-' + unloaddt[1].ToString() + '-' + unloaddt[0].ToString();
         }
         DataSet ds = new DataSet();
 
         if (btnunloaddate.Checked)
         {
-            // The range test compares dd/mm/yyyy text, so it orders by day first, then month, then
-            // year, rather than by calendar date.
-            SqlCmd = new SqlCommand("select a.Vehicle_No,CONVERT(varchar(10),a.Adm_Date,103) Adm_Date,a.prov_outtime,CONVERT(varchar(10),a.prov_outtime,103) prov_outtimedate,c.Company_Name as Unit_No from Registration a,Company c where a.Company_code=c.Company_code and isnull(a.mtf_ignore,0)=0 and CONVERT(varchar(10),a.prov_outtime,103)between @from and @to and c.Company_code=@unit", SqlConn);
-            SqlCmd.Parameters.AddWithValue("@from", fromloaddate);
-            SqlCmd.Parameters.AddWithValue("@to", toloaddate);
+            // The range test compares yyyy-mm-dd text (style 120 cut to 10 characters), which orders
+            // as calendar dates do.
+            SqlCmd = new SqlCommand("select a.Vehicle_No,CONVERT(varchar(10),a.Adm_Date,103) Adm_Date,a.prov_outtime,CONVERT(varchar(10),a.prov_outtime,103) prov_outtimedate,c.Company_Name as Unit_No from Registration a,Company c where a.Company_code=c.Company_code and isnull(a.mtf_ignore,0)=0 and CONVERT(varchar(10),a.prov_outtime,120)between @from and @to and c.Company_code=@unit", SqlConn);
+            SqlCmd.Parameters.AddWithValue("@from", unloaddatestr);
+            SqlCmd.Parameters.AddWithValue("@to", unloaddtstr);
             SqlCmd.Parameters.AddWithValue("@unit", ViewState["Unit_No"]);
             dt_transport = new SqlDataAdapter(SqlCmd);
             dt_transport.Fill(ds);
@@ -570,9 +574,8 @@ public partial class Transport_Master : System.Web.UI.Page
             int tomonth = Convert.ToInt32(tosplit[1].ToString());
             int toyear = Convert.ToInt32(tosplit[2].ToString());
 
-            // Only the day-of-month parts are compared. For example, admitted 25/01 and unloaded
-            // 03/02 gives |3 - 25| = 22; month and year are not used.
-            int datediff = (today)-(fromday);
+            // The gap in calendar days: admitted 25/01 and unloaded 03/02 gives 9.
+            int datediff = (new DateTime(toyear, tomonth, today) - new DateTime(fromyear, frommonth, fromday)).Days;
             datediff = Math.Abs(datediff);
             if (txtofunloadday.Text != "")
             {
@@ -673,21 +676,22 @@ public partial class Transport_Master : System.Web.UI.Page
         string to = txttotodate.Text;
         string appno = txttoloadnumber.Text;
         // txtfromtodate and txttotodate must hold dd/mm/yyyy when the date option is checked; they
-        // are split only then.
+        // are split only then, and turned into yyyy-mm-dd for the range test.
+        string loaddatestr = "", loaddtstr = "";
         if (btnloaddate.Checked)
         {
             string[] loaddate = from.Split('/');
-            string loaddatestr = loaddate[2].ToString() + '-' + loaddate[1].ToString() + '-' + loaddate[0].ToString();
+            loaddatestr = loaddate[2].ToString() + '-' + loaddate[1].ToString() + '-' + loaddate[0].ToString();
             string[] loaddt = to.Split('/');
-            string loaddtstr = loaddt[2].ToString() + '-' + loaddt[1].ToString() + '-' + loaddt[0].ToString();
+            loaddtstr = loaddt[2].ToString() + '-' + loaddt[1].ToString() + '-' + loaddt[0].ToString();
         }
         DataSet ds = new DataSet();
        
         if (btnloaddate.Checked)
         {
-            SqlCmd = new SqlCommand("select a.Vehicle_No,CONVERT(varchar(10),a.Adm_Date,103) Adm_Date,a.prov_intime,CONVERT(varchar(10),a.prov_intime,103)prov_intimedate,c.Company_Name as Unit_No from Registration a,Company c where a.Company_code=c.Company_code and CONVERT(varchar(10),a.prov_intime,103)between @from and @to and isnull(a.mtf_ignore,0)=0 and c.Company_code=@unit", SqlConn);
-            SqlCmd.Parameters.AddWithValue("@from", from);
-            SqlCmd.Parameters.AddWithValue("@to", to);
+            SqlCmd = new SqlCommand("select a.Vehicle_No,CONVERT(varchar(10),a.Adm_Date,103) Adm_Date,a.prov_intime,CONVERT(varchar(10),a.prov_intime,103)prov_intimedate,c.Company_Name as Unit_No from Registration a,Company c where a.Company_code=c.Company_code and CONVERT(varchar(10),a.prov_intime,120)between @from and @to and isnull(a.mtf_ignore,0)=0 and c.Company_code=@unit", SqlConn);
+            SqlCmd.Parameters.AddWithValue("@from", loaddatestr);
+            SqlCmd.Parameters.AddWithValue("@to", loaddtstr);
             SqlCmd.Parameters.AddWithValue("@unit", ViewState["Unit_No"]);
             dt_transport = new SqlDataAdapter(SqlCmd);
             dt_transport.Fill(ds);
@@ -771,8 +775,8 @@ public partial class Transport_Master : System.Web.UI.Page
                 int tomonth = Convert.ToInt32(tosplit[1].ToString());
                 int toyear = Convert.ToInt32(tosplit[2].ToString());
 
-                // Same day-of-month-only gap: 28 and 02 give 26.
-                int datediff = (today) - (fromday);
+                // The same gap in calendar days.
+                int datediff = (new DateTime(toyear, tomonth, today) - new DateTime(fromyear, frommonth, fromday)).Days;
                 datediff = Math.Abs(datediff);
                 if (txtofloadday.Text != "")
                 {
@@ -891,20 +895,21 @@ public partial class Transport_Master : System.Web.UI.Page
         string from = txtfromtodate.Text;
         string to = txttotodate.Text;
         string appno = txttoloadnumber.Text;
+        string loaddatestr = "", loaddtstr = "";
         if (btnloaddate.Checked)
         {
             string[] loaddate = from.Split('/');
-            string loaddatestr = loaddate[2].ToString() + '-' + loaddate[1].ToString() + '-' + loaddate[0].ToString();
+            loaddatestr = loaddate[2].ToString() + '-' + loaddate[1].ToString() + '-' + loaddate[0].ToString();
             string[] loaddt = to.Split('/');
-            string loaddtstr = loaddt[2].ToString() + '-' + loaddt[1].ToString() + '-' + loaddt[0].ToString();
+            loaddtstr = loaddt[2].ToString() + '-' + loaddt[1].ToString() + '-' + loaddt[0].ToString();
         }
         DataSet ds = new DataSet();
        
         if (btnloaddate.Checked)
         {
-            SqlCmd = new SqlCommand("select a.Vehicle_No,CONVERT(varchar(10),a.Adm_Date,103) Adm_Date,a.in_time,CONVERT(varchar(10),a.in_time,103)in_timedate,c.Company_Name as Unit_No from Registration a,Company c where a.Company_code=c.Company_code and CONVERT(varchar(10),a.in_time,103)between @from and @to and c.Company_code=@unit and isnull(a.mtf_ignore,0)=0", SqlConn);
-            SqlCmd.Parameters.AddWithValue("@from", from);
-            SqlCmd.Parameters.AddWithValue("@to", to);
+            SqlCmd = new SqlCommand("select a.Vehicle_No,CONVERT(varchar(10),a.Adm_Date,103) Adm_Date,a.in_time,CONVERT(varchar(10),a.in_time,103)in_timedate,c.Company_Name as Unit_No from Registration a,Company c where a.Company_code=c.Company_code and CONVERT(varchar(10),a.in_time,120)between @from and @to and c.Company_code=@unit and isnull(a.mtf_ignore,0)=0", SqlConn);
+            SqlCmd.Parameters.AddWithValue("@from", loaddatestr);
+            SqlCmd.Parameters.AddWithValue("@to", loaddtstr);
             SqlCmd.Parameters.AddWithValue("@unit", ViewState["Unit_No"]);
             dt_transport = new SqlDataAdapter(SqlCmd);
             dt_transport.Fill(ds);
@@ -984,8 +989,7 @@ public partial class Transport_Master : System.Web.UI.Page
                 int tomonth = Convert.ToInt32(tosplit[1].ToString());
                 int toyear = Convert.ToInt32(tosplit[2].ToString());
 
-
-                int datediff = (today) - (fromday);
+                int datediff = (new DateTime(toyear, tomonth, today) - new DateTime(fromyear, frommonth, fromday)).Days;
                 datediff = Math.Abs(datediff);
                 // Two separate ifs, where loadclick has if/else; both tests read the same text, so
                 // at most one branch runs.
@@ -1156,8 +1160,7 @@ public partial class Transport_Master : System.Web.UI.Page
 
     }
     /// <summary>
-    /// Unloaded export; it queries prov_outtime but names the file with the same "Loaded_" prefix
-    /// as the loaded export.
+    /// Unloaded export of prov_outtime, saved under its own "Unloaded_" file name.
     /// </summary>
     protected void imgexcelunload_click(object sender, EventArgs e)
     {
@@ -1225,9 +1228,7 @@ public partial class Transport_Master : System.Web.UI.Page
             string appno = "unit_report";
             string repo = "unit_report";
 
-            // The name matches the other two exports, so downloads on the same day share one file
-            // name.
-            string filenamewithoutext = "Loaded_" + appno + "_" + repo + "_" + datestr;
+            string filenamewithoutext = "Unloaded_" + appno + "_" + repo + "_" + datestr;
             string filenamewithext = filenamewithoutext + ".xlsx";
 
             saveworkbook(dt, sheetname, filenamewithext);
@@ -1293,7 +1294,7 @@ public partial class Transport_Master : System.Web.UI.Page
             string appno = "unit_report";
             string repo = "unit_report";
 
-            string filenamewithoutext = "Loaded_" + appno + "_" + repo + "_" + datestr;
+            string filenamewithoutext = "StaffDetails_" + appno + "_" + repo + "_" + datestr;
             string filenamewithext = filenamewithoutext + ".xlsx";
 
             saveworkbook(dt, sheetname, filenamewithext);
@@ -1360,7 +1361,7 @@ public partial class Transport_Master : System.Web.UI.Page
     protected void searchclick(object sender, EventArgs e)
     {
         SqlConnection SqlConn = new SqlConnection(ConfigurationManager.ConnectionStrings["Connection"].ConnectionString);
-        // This local connection shadows the field and is opened but never closed here.
+        // This local connection shadows the field; it is closed at the end of the search.
         SqlConn.Open();
         // The placeholder compared here is the display box text the layout sets when nothing is chosen.
         if (txt_events.Text == "---Select---")
@@ -1379,16 +1380,18 @@ public partial class Transport_Master : System.Web.UI.Page
                     // resolve only if txtfrom and txtto share one.
                     string fromdate = ((TextBox)(txt_events.FindControl("txtfrom"))).Text;
                     string[] spiltfrom = fromdate.Split('/');
-                    // The reformatted yyyy-mm-dd value is not used; the raw dd/mm/yyyy text is
-                    // what gets sent.
+                    // Both dates are sent as yyyy-mm-dd, so the range test orders them as calendar
+                    // dates.
                     string from = spiltfrom[2].ToString() + '-' + spiltfrom[1].ToString() + '-' + spiltfrom[0].ToString();
                     string todate = ((TextBox)(txt_events.FindControl("txtto"))).Text;
+                    string[] spiltto = todate.Split('/');
+                    string to = spiltto[2].ToString() + '-' + spiltto[1].ToString() + '-' + spiltto[0].ToString();
                     // "is null" on the converted unload time keeps only rows whose prov_outtime is
                     // null. The query has no mtf_ignore filter.
-                    SqlCmd = new SqlCommand("select a.Vehicle_No,CONVERT(varchar(10),a.Adm_Date,103) Adm_Date,CONVERT(varchar(10),a.in_time,103) inloaddate, a.in_time as loadtime ,c.Company_Name as Unit_No,CONVERT(varchar(10),a.prov_outtime,103) prov_outtimedate, a.prov_outtime as outtime from Registration a,Company c where a.Company_code=c.Company_code and c.Company_code=@unit and CONVERT(varchar(10),a.in_time,103)between @from and @to and CONVERT(varchar(10),a.prov_outtime,103) is null ", SqlConn);
+                    SqlCmd = new SqlCommand("select a.Vehicle_No,CONVERT(varchar(10),a.Adm_Date,103) Adm_Date,CONVERT(varchar(10),a.in_time,103) inloaddate, a.in_time as loadtime ,c.Company_Name as Unit_No,CONVERT(varchar(10),a.prov_outtime,103) prov_outtimedate, a.prov_outtime as outtime from Registration a,Company c where a.Company_code=c.Company_code and c.Company_code=@unit and CONVERT(varchar(10),a.in_time,120)between @from and @to and CONVERT(varchar(10),a.prov_outtime,103) is null ", SqlConn);
                     SqlCmd.Parameters.AddWithValue("@unit", ViewState["Unit_No"]);
-                    SqlCmd.Parameters.AddWithValue("@from", fromdate);
-                    SqlCmd.Parameters.AddWithValue("@to", todate);
+                    SqlCmd.Parameters.AddWithValue("@from", from);
+                    SqlCmd.Parameters.AddWithValue("@to", to);
                     dt_transport = new SqlDataAdapter(SqlCmd);
                     DataSet ds = new DataSet();
                     dt_transport.Fill(ds);
@@ -1444,6 +1447,7 @@ public partial class Transport_Master : System.Web.UI.Page
                 }
             }
         }
+        SqlConn.Close();
     }
     /// <summary>
     /// Looks up one registration by number for the current unit and copies selected fields into
@@ -1471,9 +1475,9 @@ public partial class Transport_Master : System.Web.UI.Page
                 // through isnull, which SQL Server returns as a bit false value.
                 if (Convert.ToString(ds.Tables[0].Rows[0]["mtf_ignore"]) == "False")
                 {
-                    // Inner joins to department and staff-type masters drop the registration
-                    // entirely if either code has no match.
-                    SqlCmd = new SqlCommand("select a.Adm_Date,a.App_No,a.App_No1,a.Unit_No,a.Company_code,a.Register_ID,a.ID_No,a.Mode,isnull(a.App_Name,'') as App_Name,a.Vehicle_No,a.Relationship,a.Parent_Name,a.Address1,a.Address2,a.Address3,a.Address4,a.Address5,a.Phone_Res,a.Phone_Off,a.Address1_F,a.Address2_F,a.Address3_F,a.Address4_F,a.Address5_F,a.Phone_Res_F,a.Category,a.Religion,a.Community,a.Sex,a.DOB,a.Age as Qloc,a.Blood_Group,a.Father_Phone,a.Mother_Phone,a.Person_Phone,a.Marital_status,a.Subject_Studied,a.Examination_Passed,a.Board,a.Year_Pass,a.Institution,a.University,a.Company,a.Designation,a.Experience,a.Dept_Applied,a.Staff_Type,a.Shift,a.Class_Applied,a.Section,a.Photo,a.Study_Proof,a.Community_Cert,a.Transfer_Cert,a.Cycle_Stand,a.Stud_Pass_Photo,a.Family_Ration_Card,a.Father_Proof,a.Mother_Proof,a.Guardian_Proof,a.Staff_Proof,a.Student_Proof,a.Join_Status,a.Join_Date,a.Mtf_Ignore,a.ApplyDate,Nareration,a.Relocate_Unit,a.Relocate_Class,d.Dept_Acr as Dept_Name,e.Criteria from Registration as a,HrDept_Master as d,Staff_Type_Master as e where a.Staff_Type=e.Staff_Code and a.Dept_Applied=d.Dept_Code and a.App_No=@id and a.Company_code=@unit", SqlConn);
+                    // Left joins to department and staff-type masters keep the registration when
+                    // either code has no match.
+                    SqlCmd = new SqlCommand("select a.Adm_Date,a.App_No,a.App_No1,a.Unit_No,a.Company_code,a.Register_ID,a.ID_No,a.Mode,isnull(a.App_Name,'') as App_Name,a.Vehicle_No,a.Relationship,a.Parent_Name,a.Address1,a.Address2,a.Address3,a.Address4,a.Address5,a.Phone_Res,a.Phone_Off,a.Address1_F,a.Address2_F,a.Address3_F,a.Address4_F,a.Address5_F,a.Phone_Res_F,a.Category,a.Religion,a.Community,a.Sex,a.DOB,a.Age as Qloc,a.Blood_Group,a.Father_Phone,a.Mother_Phone,a.Person_Phone,a.Marital_status,a.Subject_Studied,a.Examination_Passed,a.Board,a.Year_Pass,a.Institution,a.University,a.Company,a.Designation,a.Experience,a.Dept_Applied,a.Staff_Type,a.Shift,a.Class_Applied,a.Section,a.Photo,a.Study_Proof,a.Community_Cert,a.Transfer_Cert,a.Cycle_Stand,a.Stud_Pass_Photo,a.Family_Ration_Card,a.Father_Proof,a.Mother_Proof,a.Guardian_Proof,a.Staff_Proof,a.Student_Proof,a.Join_Status,a.Join_Date,a.Mtf_Ignore,a.ApplyDate,Nareration,a.Relocate_Unit,a.Relocate_Class,d.Dept_Acr as Dept_Name,e.Criteria from Registration as a left join HrDept_Master as d on a.Dept_Applied=d.Dept_Code left join Staff_Type_Master as e on a.Staff_Type=e.Staff_Code where a.App_No=@id and a.Company_code=@unit", SqlConn);
                     SqlCmd.Parameters.AddWithValue("@id", id.Trim());
                     SqlCmd.Parameters.AddWithValue("@unit", ViewState["Unit_No"]);
                     Thumb_adaptor = new SqlDataAdapter(SqlCmd);
@@ -1481,8 +1485,6 @@ public partial class Transport_Master : System.Web.UI.Page
                     Thumb_adaptor.Fill(Thumb);
                     lblrecord.Text = Thumb.Tables[0].Rows.Count.ToString();
                     int count = Thumb.Tables[0].Rows.Count;
-                    // Rows[0] throws when the joins return nothing, even though the first lookup
-                    // found the number.
                     string relation = Thumb.Tables[0].Rows[0]["Relationship"].ToString();
                     Session["caste"] = Thumb.Tables[0].Rows[0]["Community"].ToString();
                     Session["dob"] = Thumb.Tables[0].Rows[0]["DOB"].ToString();
@@ -1514,7 +1516,7 @@ public partial class Transport_Master : System.Web.UI.Page
             lblalert.Visible = true;
             lblalert.Text = "Not Exist";
         }
-
+        SqlConn.Close();
 
     }
 }

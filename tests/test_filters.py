@@ -76,6 +76,9 @@ def test_in_out_choice_shows_its_time_pickers(db):
         shown[choice] = ('ctl00_MainContent_ddl_fromhr' in page.text, 'ctl00_MainContent_ddl_tooutmeri' in page.text)
     assert shown == {'Innnn&Out': (True, True), 'InnnnnOnly': (True, False), 'OutttttttOnly': (False, True),
                      'UnRegisterStaff': (False, False)}
+    page.post('Rbtnlstinout', {'Rbtnlstinout': 'Innnn&Out'})
+    for minutes in ('ddl_frommin', 'ddl_tomin', 'ddl_fromoutmin', 'ddl_tooutmin'):
+        assert page.items(minutes)[:3] == ['MM', '00', '01'] and len(page.items(minutes)) == 61, minutes
 
 
 def test_go_without_display_event_asks_for_one(db):
@@ -92,3 +95,6 @@ def test_go_lists_vehicles_loaded_in_range_and_not_unloaded(db):
     page.post(changes={'txtfrom': '01/12/2026', 'txtto': '20/12/2026'}, button='btngo')
     assert page.grid('Gridviewhistory') == [['1', 'TN01', '01/12/2026', '05/12/2026', '', 'North Unit']]
     assert page.label('lblrecord') == '1'
+    page = Page().post('chkls_display$0', {'chkls_display$0': True})
+    page.post(changes={'txtfrom': '30/11/2026', 'txtto': '06/12/2026'}, button='btngo')
+    assert [row[1] for row in page.grid('Gridviewhistory')] == ['TN01']

@@ -16,6 +16,9 @@ def test_lookup_by_number(db):
     page = Page().post(changes={'txt_edt_App': '101'}, button='btnsearch')
     assert page.label('lblrecord') == '1'
     assert 'Not Exist' not in page.text and 'Already Deleted' not in page.text
+    register(db, '102', App_Name='Kala', Dept_Applied='D9', Staff_Type='T1')
+    page.post(changes={'txt_edt_App': '102'}, button='btnsearch')
+    assert page.label('lblrecord') == '1'
 
 
 def test_lookup_of_unknown_number(db):

@@ -62,6 +62,12 @@ def test_loaded_day_limit(db):
     assert [row[0] for row in page.grid('Gridviewload')] == ['2', '3']
     page.post(changes={'btdeltoloads': True}, button='btnload')
     assert numbers(page, 'Gridviewload') == ['TN01', 'TN02', 'TN03', 'TN01', 'TN03']
+    register(db, '4', Vehicle_No='TN04', Adm_Date='2025-11-30 08:00:00', prov_intime='2025-12-01 08:30:00')
+    page.post(changes={'btdeltoloads': None}, button='btnload')
+    assert numbers(page, 'Gridviewload') == ['TN02', 'TN03', 'TN04']
+    page.post(changes={'txtofloadday': None, 'btnloaddate': True, 'txtfromtodate': '28/11/2025',
+                       'txttotodate': '02/12/2025'}, button='btnload')
+    assert numbers(page, 'Gridviewload') == ['TN04']
 
 
 def test_loaded_list_second_page(db):
@@ -72,6 +78,11 @@ def test_loaded_list_second_page(db):
     page.post('Gridviewload', argument='Page$2')
     assert numbers(page, 'Gridviewload') == ['V10', 'V11']
     assert page.grid('Gridviewload')[0][3] == shown(day(-1))
+    db.execute("update Registration set in_time = '2025-12-01 08:30:00', prov_intime = '2025-12-01 08:30:00'")
+    page = Page().post(changes={'btnloaddate': True, 'txtfromtodate': '28/11/2025', 'txttotodate': '02/12/2025'},
+                       button='btnload')
+    page.post('Gridviewload', argument='Page$2')
+    assert numbers(page, 'Gridviewload') == ['V10', 'V11']
 
 
 def test_unloaded_list(db):
@@ -99,3 +110,9 @@ def test_unloaded_options_and_day_limit(db):
     assert numbers(page, 'Gridviewunload') == ['TN02', 'TN03']
     page.post(changes={'btndelunload': True}, button='btnunload')
     assert numbers(page, 'Gridviewunload') == ['TN01', 'TN02', 'TN03', 'TN01', 'TN03']
+    register(db, '4', Vehicle_No='TN04', Adm_Date='2025-11-30 08:00:00', prov_outtime='2025-12-01 08:30:00')
+    page.post(changes={'btndelunload': None}, button='btnunload')
+    assert numbers(page, 'Gridviewunload') == ['TN02', 'TN03', 'TN04']
+    page.post(changes={'txtofunloadday': None, 'btnunloaddate': True, 'txtunloadfromdate': '28/11/2025',
+                       'txtunloadtodate': '02/12/2025'}, button='btnunload')
+    assert numbers(page, 'Gridviewunload') == ['TN04']

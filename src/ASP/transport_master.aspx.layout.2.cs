@@ -44,9 +44,9 @@ namespace ASP
 
         private void BuildToOutMinuteItems(System.Web.UI.WebControls.ListItemCollection items)
         {
-            // "MM" takes index 0, so index n holds minute n: index 5 is "05" and index 59 is "59".
+            // "MM" takes index 0, so index n holds minute n - 1: index 1 is "00" and index 60 is "59".
             items.Add(new System.Web.UI.WebControls.ListItem("MM"));
-            for (int minute = 1; minute <= 59; minute++)
+            for (int minute = 0; minute <= 59; minute++)
             {
                 items.Add(new System.Web.UI.WebControls.ListItem(minute.ToString("00")));
             }

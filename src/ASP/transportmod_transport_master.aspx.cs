@@ -622,13 +622,14 @@ public partial class transportmod_transport_master_aspx : global::Transport_Mast
     }
 
     /// <summary>
-    /// Fills the minute list in add order: "MM" first, then "01" through "59", 60 items in all. The
-    /// index equals the minute, so index 45 holds "45". Inserting an item anywhere shifts every
+    /// Fills the minute list in add order: "MM" first, then "00" through "59", 61 items in all. The
+    /// index is one past the minute, so index 46 holds "45". Inserting an item anywhere shifts every
     /// later index by one.
     /// </summary>
     private void __BuildControl__control192(System.Web.UI.WebControls.ListItemCollection __ctrl) {
         System.Web.UI.WebControls.ListItem __ctrl14 = this.__BuildControl__control193();
         __ctrl.Add(__ctrl14);
+        __ctrl.Add(new System.Web.UI.WebControls.ListItem("00"));
         System.Web.UI.WebControls.ListItem __ctrl15 = this.__BuildControl__control194();
         __ctrl.Add(__ctrl15);
         System.Web.UI.WebControls.ListItem __ctrl16 = this.__BuildControl__control195();
@@ -751,7 +752,7 @@ public partial class transportmod_transport_master_aspx : global::Transport_Mast
     
     /// <summary>
     /// Builds the minute list, stores it in ddl_fromoutmin and returns it. Its items run "MM", then
-    /// "01" to "59".
+    /// "00" to "59".
     /// </summary>
     private DropDownList __BuildControlddl_fromoutmin() {
         global::System.Web.UI.WebControls.DropDownList __ctrl;

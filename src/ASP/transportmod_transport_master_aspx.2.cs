@@ -280,8 +280,8 @@ namespace ASP
         [System.Diagnostics.DebuggerNonUserCode]
         private System.Web.UI.WebControls.ListItem __BuildControl__control47()
         {
-            // Within the minute list, "10" sits at index 10 because "MM" occupies index 0, ahead
-            // of "01".
+            // Within the minute list, "10" sits at index 11 because "MM" occupies index 0, ahead
+            // of "00".
             System.Web.UI.WebControls.ListItem __ctrl;
             __ctrl = new System.Web.UI.WebControls.ListItem();
             __ctrl.Text = "10";
@@ -726,7 +726,7 @@ namespace ASP
             System.Web.UI.WebControls.ListItem __ctrl;
             __ctrl = new System.Web.UI.WebControls.ListItem();
             __ctrl.Text = "59";
-            // This is the last minute row, at index 59. Values within ddl_frommin are unique, so
+            // This is the last minute row, at index 60. Values within ddl_frommin are unique, so
             // assigning SelectedValue "59" selects exactly this row.
             return __ctrl;
         }
@@ -734,12 +734,13 @@ namespace ASP
         [System.Diagnostics.DebuggerNonUserCode]
         private void __BuildControl__control36(System.Web.UI.WebControls.ListItemCollection __ctrl)
         {
-            // This adds sixty rows: "MM" at index 0, then "01" to "59" at indexes 1 to 59. For
-            // every index above 0, the index equals the minute, so SelectedIndex 30 shows and
+            // This adds sixty-one rows: "MM" at index 0, then "00" to "59" at indexes 1 to 60. For
+            // every index above 0, the index is one past the minute, so SelectedIndex 31 shows and
             // posts "30".
             System.Web.UI.WebControls.ListItem __ctrl13;
             __ctrl13 = this.__BuildControl__control37();
             __ctrl.Add(__ctrl13);
+            __ctrl.Add(new System.Web.UI.WebControls.ListItem("00"));
             System.Web.UI.WebControls.ListItem __ctrl14;
             __ctrl14 = this.__BuildControl__control38();
             __ctrl.Add(__ctrl14);
@@ -937,7 +938,7 @@ namespace ASP
             __ctrl.ID = "ddl_frommin";
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "position: absolute; top: 6px;\r\n                            left: 184px; height: 21px");
             // Minute rows are filled once per build of this control. The same no-clearing rule
-            // applies: a second fill on these Items would double all sixty rows.
+            // applies: a second fill on these Items would double all sixty-one rows.
             this.__BuildControl__control36(__ctrl.Items);
             return __ctrl;
         }

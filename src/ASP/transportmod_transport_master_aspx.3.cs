@@ -198,8 +198,8 @@ namespace ASP {
         }
 
         /// <summary>
-        /// "01" is added second, at index 1. From here on the index equals the minute text, so "37"
-        /// is index 37 and "59" is index 59.
+        /// "01" is added third, at index 2, after "00". From here on the index is one past the minute
+        /// text, so "37" is index 38 and "59" is index 60.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control116() {
@@ -293,7 +293,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control127() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            // "12" here is a minute at index 12, not an hour. The minute builders repeat texts
+            // "12" here is a minute at index 13, not an hour. The minute builders repeat texts
             // also used in the hour list.
             @__ctrl.Text = "12";
             return @__ctrl;
@@ -676,8 +676,8 @@ namespace ASP {
         }
 
         /// <summary>
-        /// Fills the minute list with 60 items: "MM" at index 0, then "01" to "59" at indices 1 to
-        /// 59. The call order fixes the indices, so reordering or inserting a call shifts every
+        /// Fills the minute list with 61 items: "MM" at index 0, then "00" to "59" at indices 1 to
+        /// 60. The call order fixes the indices, so reordering or inserting a call shifts every
         /// minute after it.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -687,9 +687,10 @@ namespace ASP {
             // untouched list shows and posts.
             @__ctrl1 = this.__BuildControl__control115();
             @__ctrl.Add(@__ctrl1);
+            @__ctrl.Add(new System.Web.UI.WebControls.ListItem("00"));
             System.Web.UI.WebControls.ListItem @__ctrl2;
-            // From this add on, SelectedIndex equals the chosen minute. For example, a user
-            // picking "45" gives SelectedIndex 45 and SelectedValue "45".
+            // From the "00" add on, SelectedIndex is one past the chosen minute. For example, a
+            // user picking "45" gives SelectedIndex 46 and SelectedValue "45".
             @__ctrl2 = this.__BuildControl__control116();
             @__ctrl.Add(@__ctrl2);
             System.Web.UI.WebControls.ListItem @__ctrl3;
@@ -864,7 +865,7 @@ namespace ASP {
             @__ctrl59 = this.__BuildControl__control173();
             @__ctrl.Add(@__ctrl59);
             System.Web.UI.WebControls.ListItem @__ctrl60;
-            // Last add: "59" at index 59, giving Items.Count of 60.
+            // Last add: "59" at index 60, giving Items.Count of 61.
             @__ctrl60 = this.__BuildControl__control174();
             @__ctrl.Add(@__ctrl60);
         }
@@ -886,7 +887,7 @@ namespace ASP {
             // At left 397px, the AM/PM list at 460px leaves a 63px slot (460 - 397). The height of
             // 21px matches the hour list so the row lines up.
             @__ctrl1.SetAttribute("Style", "position: absolute; top: 6px;\r\n                            left: 397px; height: 21px");
-            // Appends to the new, empty collection, so the list ends with exactly 60 items.
+            // Appends to the new, empty collection, so the list ends with exactly 61 items.
             this.__BuildControl__control114(@__ctrl.Items);
             return @__ctrl;
         }

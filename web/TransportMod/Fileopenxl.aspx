@@ -10,7 +10,7 @@
             Response.Clear();
             Response.ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
             Response.AddHeader("Content-Disposition", "attachment; filename=" + fname);
-            Response.TransmitFile(Server.MapPath(fname));
+            Response.TransmitFile(Server.MapPath(System.IO.Path.GetFileName(fname)));
             Response.End();
         }
     }
