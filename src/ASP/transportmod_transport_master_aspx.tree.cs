@@ -6,9 +6,6 @@ namespace ASP
     {
         
         #line hidden
-        /// <summary>
-        /// BuildControl__control2 构建控制方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control2(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
@@ -325,9 +322,6 @@ namespace ASP
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n    "));
         }
         
-        /// <summary>
-        /// BuildControlUpdatePanel7 构建控制方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.UpdatePanel __BuildControlUpdatePanel7() {
             global::System.Web.UI.UpdatePanel @__ctrl;
@@ -342,9 +336,6 @@ namespace ASP
             return @__ctrl;
         }
         
-        /// <summary>
-        /// BuildControl__control353 构建控制方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control353(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
@@ -354,9 +345,6 @@ namespace ASP
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(67460, 468, true));
         }
         
-        /// <summary>
-        /// BuildControlUpdateProgress1 构建控制方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.UpdateProgress __BuildControlUpdateProgress1() {
             global::System.Web.UI.UpdateProgress @__ctrl;
@@ -373,9 +361,6 @@ namespace ASP
             return @__ctrl;
         }
         
-        /// <summary>
-        /// BuildControlModalPopupExtender1 构建控制方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::AjaxControlToolkit.ModalPopupExtender __BuildControlModalPopupExtender1() {
             global::AjaxControlToolkit.ModalPopupExtender @__ctrl;
@@ -393,9 +378,6 @@ namespace ASP
             return @__ctrl;
         }
         
-        /// <summary>
-        /// BuildControlContent2 构建控制方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlContent2(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
@@ -445,9 +427,6 @@ namespace ASP
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    </center>\r\n"));
         }
         
-        /// <summary>
-        /// BuildControlTree 构建控制方法。
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlTree(transportmod_transport_master_aspx __ctrl) {
             // The title is left empty here, so any visible title comes from the master page or is
@@ -475,9 +454,6 @@ namespace ASP
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
         }
 
-        /// <summary>
-        /// FrameworkInitialize 方法
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
@@ -494,9 +470,6 @@ namespace ASP
         }
         
         #line hidden
-        /// <summary>
-        /// GetTypeHashCode 方法
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override int GetTypeHashCode() {
             // This fixed value identifies the page type. It is compared as a plain constant, not
@@ -504,9 +477,6 @@ namespace ASP
             return -205025181;
         }
 
-        /// <summary>
-        /// ProcessRequest 方法
-        /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override void ProcessRequest(global::System.Web.HttpContext context) {
             // No page-specific request handling is done here; everything goes through the normal
