@@ -12,7 +12,7 @@ using System.Configuration;
 using System.Drawing;
 using System.Data.SqlTypes;
 using ClosedXML.Excel;
-using Spreadsheet = FarPoint.Web.Spread.SheetView;
+using FarPoint.Web.Spread;
 
 public partial class Transport_Master : System.Web.UI.Page
 {
@@ -32,7 +32,7 @@ public partial class Transport_Master : System.Web.UI.Page
     /// Static, so this sheet is shared by every request and every user of the page type for the
     /// life of the application domain.
     /// </summary>
-    static Spreadsheet sheetpage = new Spreadsheet();
+    static SheetView sheetpage = new SheetView();
     int currentpage;
     int selectedindex;
     SqlDataAdapter dt_transport;
@@ -1104,7 +1104,7 @@ public partial class Transport_Master : System.Web.UI.Page
         DataSet ds = new DataSet();
         dt_transport.Fill(ds);
 
-        Spreadsheet Sps = new Spreadsheet();
+        SheetView Sps = new SheetView();
 
         DataTable Dt = new DataTable();
 
@@ -1186,7 +1186,7 @@ public partial class Transport_Master : System.Web.UI.Page
         DataSet ds = new DataSet();
         dt_transport.Fill(ds);
 
-        Spreadsheet Sps = new Spreadsheet();
+        SheetView Sps = new SheetView();
 
         DataTable Dt = new DataTable();
 
@@ -1266,7 +1266,7 @@ public partial class Transport_Master : System.Web.UI.Page
         DataSet ds = new DataSet();
         dt_transport.Fill(ds);
 
-        Spreadsheet Sps = new Spreadsheet();
+        SheetView Sps = new SheetView();
 
         DataTable Dt = new DataTable();
 
