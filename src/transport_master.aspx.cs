@@ -104,7 +104,6 @@ public partial class Transport_Master : System.Web.UI.Page
     /// </summary>
     public bool getSQL(string sqlstr, Hashtable HTsql)
     {
-        bool boolval3 = false;
         SqlConnection SqlCon3 = new SqlConnection(ConfigurationManager.ConnectionStrings["Connection"].ConnectionString);
         SqlDataAdapter dt3 = new SqlDataAdapter();
         DataSet ds3 = new DataSet();
@@ -134,8 +133,7 @@ public partial class Transport_Master : System.Web.UI.Page
             dt3.SelectCommand = SqlCmd3;
             dt3.Fill(ds3);
             trans3.Commit();
-            boolval3 = true;
-            return boolval3;
+            return true;
         }
         catch
         {
@@ -146,8 +144,7 @@ public partial class Transport_Master : System.Web.UI.Page
         {
             SqlCon3.Close();
         }
-        boolval3 = false;
-        return boolval3;
+        return false;
     }
 
     /// <summary>
@@ -471,7 +468,7 @@ public partial class Transport_Master : System.Web.UI.Page
     protected void unloadclick(object sender, EventArgs e)
     {
         SqlConn = new SqlConnection(ConfigurationManager.ConnectionStrings["Connection"].ConnectionString);
-        string unloadtype=ddlunloadnumber.SelectedItem.Value.ToString();
+        string unloadtype=ddlunloadnumber.SelectedItem.Value;
         string fromloaddate = txtunloadfromdate.Text;
         string toloaddate=txtunloadtodate.Text;
         string appno = txtunloadno.Text;
@@ -481,9 +478,9 @@ public partial class Transport_Master : System.Web.UI.Page
         if (btnunloaddate.Checked)
         {
             string[] unloaddate = fromloaddate.Split('/');
-            unloaddatestr = unloaddate[2].ToString() + '-' + unloaddate[1].ToString() + '-' + unloaddate[0].ToString();
+            unloaddatestr = unloaddate[2] + '-' + unloaddate[1] + '-' + unloaddate[0];
             string[] unloaddt = toloaddate.Split('/');
-            unloaddtstr = unloaddt[2].ToString() + '-' + unloaddt[1].ToString() + '-' + unloaddt[0].ToString();
+            unloaddtstr = unloaddt[2] + '-' + unloaddt[1] + '-' + unloaddt[0];
         }
         DataSet ds = new DataSet();
 
@@ -558,9 +555,9 @@ public partial class Transport_Master : System.Web.UI.Page
             // Adm_Date comes as d/m/y text, with slashes in the 103 style and dashes in the 105
             // style that some queries use.
             string[] fromsplit = From.Split('/', '-');
-            int fromday = Convert.ToInt32(fromsplit[0].ToString());
-            int frommonth = Convert.ToInt32(fromsplit[1].ToString());
-            int fromyear = Convert.ToInt32(fromsplit[2].ToString());
+            int fromday = Convert.ToInt32(fromsplit[0]);
+            int frommonth = Convert.ToInt32(fromsplit[1]);
+            int fromyear = Convert.ToInt32(fromsplit[2]);
 
             // prov_outtime is null for vehicles not yet unloaded, which makes this an empty
             // string; such a vehicle counts no days since its admission.
@@ -570,9 +567,9 @@ public partial class Transport_Master : System.Web.UI.Page
                 to = From;
             }
             string[] tosplit = to.Split('/', '-');
-            int today = Convert.ToInt32(tosplit[0].ToString());
-            int tomonth = Convert.ToInt32(tosplit[1].ToString());
-            int toyear = Convert.ToInt32(tosplit[2].ToString());
+            int today = Convert.ToInt32(tosplit[0]);
+            int tomonth = Convert.ToInt32(tosplit[1]);
+            int toyear = Convert.ToInt32(tosplit[2]);
 
             // The gap in calendar days: admitted 25/01 and unloaded 03/02 gives 9.
             int datediff = (new DateTime(toyear, tomonth, today) - new DateTime(fromyear, frommonth, fromday)).Days;
@@ -671,7 +668,7 @@ public partial class Transport_Master : System.Web.UI.Page
     protected void loadclick(object sender, EventArgs e)
     {
         SqlConn = new SqlConnection(ConfigurationManager.ConnectionStrings["Connection"].ConnectionString);
-        string loadtype = ddlloadnumber.SelectedItem.Value.ToString();
+        string loadtype = ddlloadnumber.SelectedItem.Value;
         string from = txtfromtodate.Text;
         string to = txttotodate.Text;
         string appno = txttoloadnumber.Text;
@@ -681,9 +678,9 @@ public partial class Transport_Master : System.Web.UI.Page
         if (btnloaddate.Checked)
         {
             string[] loaddate = from.Split('/');
-            loaddatestr = loaddate[2].ToString() + '-' + loaddate[1].ToString() + '-' + loaddate[0].ToString();
+            loaddatestr = loaddate[2] + '-' + loaddate[1] + '-' + loaddate[0];
             string[] loaddt = to.Split('/');
-            loaddtstr = loaddt[2].ToString() + '-' + loaddt[1].ToString() + '-' + loaddt[0].ToString();
+            loaddtstr = loaddt[2] + '-' + loaddt[1] + '-' + loaddt[0];
         }
         DataSet ds = new DataSet();
        
@@ -759,9 +756,9 @@ public partial class Transport_Master : System.Web.UI.Page
 
                 string From = ds.Tables[0].Rows[i]["Adm_Date"].ToString();
                 string[] fromsplit = From.Split('/', '-');
-                int fromday = Convert.ToInt32(fromsplit[0].ToString());
-                int frommonth = Convert.ToInt32(fromsplit[1].ToString());
-                int fromyear = Convert.ToInt32(fromsplit[2].ToString());
+                int fromday = Convert.ToInt32(fromsplit[0]);
+                int frommonth = Convert.ToInt32(fromsplit[1]);
+                int fromyear = Convert.ToInt32(fromsplit[2]);
 
                 // prov_intime is null for vehicles not yet loaded, so this string is empty; such a
                 // vehicle counts no days since its admission.
@@ -771,9 +768,9 @@ public partial class Transport_Master : System.Web.UI.Page
                     todate = From;
                 }
                 string[] tosplit = todate.Split('/', '-');
-                int today = Convert.ToInt32(tosplit[0].ToString());
-                int tomonth = Convert.ToInt32(tosplit[1].ToString());
-                int toyear = Convert.ToInt32(tosplit[2].ToString());
+                int today = Convert.ToInt32(tosplit[0]);
+                int tomonth = Convert.ToInt32(tosplit[1]);
+                int toyear = Convert.ToInt32(tosplit[2]);
 
                 // The same gap in calendar days.
                 int datediff = (new DateTime(toyear, tomonth, today) - new DateTime(fromyear, frommonth, fromday)).Days;
@@ -852,7 +849,7 @@ public partial class Transport_Master : System.Web.UI.Page
         SqlCmd = new SqlCommand("select a.App_No,CONVERT(varchar(10),a.Adm_Date,103) Adm_Date,a.Company_code from Registration a where a.App_No<>'' and a.mode=@mode and a.Company_code=@unit", SqlConn);
         // The mode comes from ddlview here, so it must match the value opendata was given for the
         // pages to line up.
-        SqlCmd.Parameters.AddWithValue("@mode", ddlview.SelectedItem.Value.ToString());
+        SqlCmd.Parameters.AddWithValue("@mode", ddlview.SelectedItem.Value);
         SqlCmd.Parameters.AddWithValue("@unit", ViewState["Unit_No"]);
         dt_transport = new SqlDataAdapter(SqlCmd);
         DataSet ds = new DataSet();
@@ -891,7 +888,7 @@ public partial class Transport_Master : System.Web.UI.Page
     protected void Gridviewload_PageIndexChanging(object sender, GridViewPageEventArgs e)
     {
         SqlConn = new SqlConnection(ConfigurationManager.ConnectionStrings["Connection"].ConnectionString);
-        string loadtype = ddlloadnumber.SelectedItem.Value.ToString();
+        string loadtype = ddlloadnumber.SelectedItem.Value;
         string from = txtfromtodate.Text;
         string to = txttotodate.Text;
         string appno = txttoloadnumber.Text;
@@ -899,9 +896,9 @@ public partial class Transport_Master : System.Web.UI.Page
         if (btnloaddate.Checked)
         {
             string[] loaddate = from.Split('/');
-            loaddatestr = loaddate[2].ToString() + '-' + loaddate[1].ToString() + '-' + loaddate[0].ToString();
+            loaddatestr = loaddate[2] + '-' + loaddate[1] + '-' + loaddate[0];
             string[] loaddt = to.Split('/');
-            loaddtstr = loaddt[2].ToString() + '-' + loaddt[1].ToString() + '-' + loaddt[0].ToString();
+            loaddtstr = loaddt[2] + '-' + loaddt[1] + '-' + loaddt[0];
         }
         DataSet ds = new DataSet();
        
@@ -975,9 +972,9 @@ public partial class Transport_Master : System.Web.UI.Page
                 
                 string From = ds.Tables[0].Rows[i]["Adm_Date"].ToString();
                 string[] fromsplit = From.Split('/', '-');
-                int fromday = Convert.ToInt32(fromsplit[0].ToString());
-                int frommonth = Convert.ToInt32(fromsplit[1].ToString());
-                int fromyear = Convert.ToInt32(fromsplit[2].ToString());
+                int fromday = Convert.ToInt32(fromsplit[0]);
+                int frommonth = Convert.ToInt32(fromsplit[1]);
+                int fromyear = Convert.ToInt32(fromsplit[2]);
 
                 string todate = ds.Tables[0].Rows[i]["in_timedate"].ToString();
                 if (todate == "")
@@ -985,9 +982,9 @@ public partial class Transport_Master : System.Web.UI.Page
                     todate = From;
                 }
                 string[] tosplit = todate.Split('/', '-');
-                int today = Convert.ToInt32(tosplit[0].ToString());
-                int tomonth = Convert.ToInt32(tosplit[1].ToString());
-                int toyear = Convert.ToInt32(tosplit[2].ToString());
+                int today = Convert.ToInt32(tosplit[0]);
+                int tomonth = Convert.ToInt32(tosplit[1]);
+                int toyear = Convert.ToInt32(tosplit[2]);
 
                 int datediff = (new DateTime(toyear, tomonth, today) - new DateTime(fromyear, frommonth, fromday)).Days;
                 datediff = Math.Abs(datediff);
@@ -1087,9 +1084,9 @@ public partial class Transport_Master : System.Web.UI.Page
         string dt1 = DateTime.Now.ToShortDateString();
 
         string[] spiltdate = dt1.Split('/');
-        string date = spiltdate[0].ToString();
-        string month = spiltdate[1].ToString();
-        string year = spiltdate[2].ToString();
+        string date = spiltdate[0];
+        string month = spiltdate[1];
+        string year = spiltdate[2];
 
         // Gives day-month-year under a d/M/y culture, for example 7-3-2024; under M/d/y the first
         // two parts swap.
@@ -1098,15 +1095,11 @@ public partial class Transport_Master : System.Web.UI.Page
         string sheetname = "Loaded";
 
         SqlCmd = new SqlCommand("select Vehicle_No,convert(varchar(10),Adm_Date,103) as Adm_Date,convert(varchar(10),in_time,103)in_timedate,Unit_No from Registration where App_No<>'' and mode=@mode  and Company_code=@unit",SqlConn);
-        SqlCmd.Parameters.AddWithValue("@mode", ddlview.SelectedItem.Value.ToString());
+        SqlCmd.Parameters.AddWithValue("@mode", ddlview.SelectedItem.Value);
         SqlCmd.Parameters.AddWithValue("@unit", ViewState["Unit_No"]);
         dt_transport = new SqlDataAdapter(SqlCmd);
         DataSet ds = new DataSet();
         dt_transport.Fill(ds);
-
-        SheetView Sps = new SheetView();
-
-        DataTable Dt = new DataTable();
 
         DataTable dt = new DataTable();
 
@@ -1171,24 +1164,20 @@ public partial class Transport_Master : System.Web.UI.Page
         string dt1 = DateTime.Now.ToShortDateString();
 
         string[] spiltdate = dt1.Split('/');
-        string date = spiltdate[0].ToString();
-        string month = spiltdate[1].ToString();
-        string year = spiltdate[2].ToString();
+        string date = spiltdate[0];
+        string month = spiltdate[1];
+        string year = spiltdate[2];
 
         string datestr = date + '-' + month + '-' + year;
 
         string sheetname = "Unloaded";
 
         SqlCmd = new SqlCommand("select Vehicle_No,convert(varchar(10),Adm_Date,103) as Adm_Date,convert(varchar(10),prov_outtime,103)prov_outtimedate,Unit_No from Registration where App_No<>'' and mode=@mode and Company_code=@unit",SqlConn);
-        SqlCmd.Parameters.AddWithValue("@mode", ddlview.SelectedItem.Value.ToString());
+        SqlCmd.Parameters.AddWithValue("@mode", ddlview.SelectedItem.Value);
         SqlCmd.Parameters.AddWithValue("@unit", ViewState["Unit_No"]);
         dt_transport = new SqlDataAdapter(SqlCmd);
         DataSet ds = new DataSet();
         dt_transport.Fill(ds);
-
-        SheetView Sps = new SheetView();
-
-        DataTable Dt = new DataTable();
 
         DataTable dt = new DataTable();
 
@@ -1250,9 +1239,9 @@ public partial class Transport_Master : System.Web.UI.Page
         string dt1 = DateTime.Now.ToShortDateString();
 
         string[] spiltdate = dt1.Split('/');
-        string date = spiltdate[0].ToString();
-        string month = spiltdate[1].ToString();
-        string year = spiltdate[2].ToString();
+        string date = spiltdate[0];
+        string month = spiltdate[1];
+        string year = spiltdate[2];
 
         string datestr = date + '-' + month + '-' + year;
 
@@ -1260,15 +1249,11 @@ public partial class Transport_Master : System.Web.UI.Page
 
         // Like the history paging query, this one does not filter withdrawn rows.
         SqlCmd = new SqlCommand("select a.App_No,CONVERT(varchar(10),a.Adm_Date,103) Adm_Date, a.Unit_No from Registration a where a.App_No<>'' and a.mode=@mode  and a.Company_code=@unit",SqlConn);
-        SqlCmd.Parameters.AddWithValue("@mode", ddlview.SelectedItem.Value.ToString());
+        SqlCmd.Parameters.AddWithValue("@mode", ddlview.SelectedItem.Value);
         SqlCmd.Parameters.AddWithValue("@unit", ViewState["Unit_No"]);
         dt_transport = new SqlDataAdapter(SqlCmd);
         DataSet ds = new DataSet();
         dt_transport.Fill(ds);
-
-        SheetView Sps = new SheetView();
-
-        DataTable Dt = new DataTable();
 
         DataTable dt = new DataTable();
 
@@ -1315,43 +1300,42 @@ public partial class Transport_Master : System.Web.UI.Page
         btngo.Enabled = true;
         if (ddl_view_type.SelectedItem.Value == "Normal")
         {
-            // The FontUnit integer cast produces a point size, so 2 means 2pt, not the HTML size
-            // 2.
-            pnl_events.Font.Size = (FontUnit)2;
-            txt_events.Font.Size = (FontUnit)2;
-            chk_display.Font.Size = (FontUnit)2;
-            chkls_display.Font.Size = (FontUnit)2;
-            ddl_view.Font.Size = (FontUnit)2;
-            ddl_view_type.Font.Size = (FontUnit)2;
-            btngo.Font.Size = (FontUnit)2;
-            lbl_view.Font.Size = (FontUnit)2;
-            lbl_view_type.Font.Size = (FontUnit)2;
-            lbl_events.Font.Size = (FontUnit)2;
-            lblintime.Font.Size = (FontUnit)2;
-            lbltimefrm.Font.Size = (FontUnit)2;
-            txtfrom.Font.Size = (FontUnit)2;
-            lblfrom.Font.Size = (FontUnit)2;
-            lblto.Font.Size = (FontUnit)2;
-            txtto.Font.Size = (FontUnit)2;
+            // An integer converts to a FontUnit in points, so 2 means 2pt, not the HTML size 2.
+            pnl_events.Font.Size = 2;
+            txt_events.Font.Size = 2;
+            chk_display.Font.Size = 2;
+            chkls_display.Font.Size = 2;
+            ddl_view.Font.Size = 2;
+            ddl_view_type.Font.Size = 2;
+            btngo.Font.Size = 2;
+            lbl_view.Font.Size = 2;
+            lbl_view_type.Font.Size = 2;
+            lbl_events.Font.Size = 2;
+            lblintime.Font.Size = 2;
+            lbltimefrm.Font.Size = 2;
+            txtfrom.Font.Size = 2;
+            lblfrom.Font.Size = 2;
+            lblto.Font.Size = 2;
+            txtto.Font.Size = 2;
         }
         else
         {
-            pnl_events.Font.Size = (FontUnit)5;
-            txt_events.Font.Size = (FontUnit)5;
-            chk_display.Font.Size = (FontUnit)5;
-            chkls_display.Font.Size = (FontUnit)5;
-            ddl_view.Font.Size = (FontUnit)5;
-            ddl_view_type.Font.Size = (FontUnit)5;
-            btngo.Font.Size = (FontUnit)5;
-            lbl_view.Font.Size = (FontUnit)5;
-            lbl_view_type.Font.Size = (FontUnit)5;
-            lbl_events.Font.Size = (FontUnit)5;
-            lblintime.Font.Size = (FontUnit)5;
-            lbltimefrm.Font.Size = (FontUnit)5;
-            txtfrom.Font.Size = (FontUnit)5;
-            lblfrom.Font.Size = (FontUnit)5;
-            lblto.Font.Size = (FontUnit)5;
-            txtto.Font.Size = (FontUnit)5;
+            pnl_events.Font.Size = 5;
+            txt_events.Font.Size = 5;
+            chk_display.Font.Size = 5;
+            chkls_display.Font.Size = 5;
+            ddl_view.Font.Size = 5;
+            ddl_view_type.Font.Size = 5;
+            btngo.Font.Size = 5;
+            lbl_view.Font.Size = 5;
+            lbl_view_type.Font.Size = 5;
+            lbl_events.Font.Size = 5;
+            lblintime.Font.Size = 5;
+            lbltimefrm.Font.Size = 5;
+            txtfrom.Font.Size = 5;
+            lblfrom.Font.Size = 5;
+            lblto.Font.Size = 5;
+            txtto.Font.Size = 5;
         }
     }
 
@@ -1382,10 +1366,10 @@ public partial class Transport_Master : System.Web.UI.Page
                     string[] spiltfrom = fromdate.Split('/');
                     // Both dates are sent as yyyy-mm-dd, so the range test orders them as calendar
                     // dates.
-                    string from = spiltfrom[2].ToString() + '-' + spiltfrom[1].ToString() + '-' + spiltfrom[0].ToString();
+                    string from = spiltfrom[2] + '-' + spiltfrom[1] + '-' + spiltfrom[0];
                     string todate = ((TextBox)(txt_events.FindControl("txtto"))).Text;
                     string[] spiltto = todate.Split('/');
-                    string to = spiltto[2].ToString() + '-' + spiltto[1].ToString() + '-' + spiltto[0].ToString();
+                    string to = spiltto[2] + '-' + spiltto[1] + '-' + spiltto[0];
                     // "is null" on the converted unload time keeps only rows whose prov_outtime is
                     // null. The query has no mtf_ignore filter.
                     SqlCmd = new SqlCommand("select a.Vehicle_No,CONVERT(varchar(10),a.Adm_Date,103) Adm_Date,CONVERT(varchar(10),a.in_time,103) inloaddate, a.in_time as loadtime ,c.Company_Name as Unit_No,CONVERT(varchar(10),a.prov_outtime,103) prov_outtimedate, a.prov_outtime as outtime from Registration a,Company c where a.Company_code=c.Company_code and c.Company_code=@unit and CONVERT(varchar(10),a.in_time,120)between @from and @to and CONVERT(varchar(10),a.prov_outtime,103) is null ", SqlConn);
@@ -1464,8 +1448,7 @@ public partial class Transport_Master : System.Web.UI.Page
         dt_transport = new SqlDataAdapter(SqlCmd);
         DataSet ds = new DataSet();
         dt_transport.Fill(ds);
-        int wkno = ds.Tables[0].Rows.Count;
-        if (wkno > 0)
+        if (ds.Tables[0].Rows.Count > 0)
         {
             // An empty id is checked only after the query has run; with an empty id and matching
             // rows, nothing is shown.
@@ -1484,8 +1467,6 @@ public partial class Transport_Master : System.Web.UI.Page
                     DataSet Thumb = new DataSet();
                     Thumb_adaptor.Fill(Thumb);
                     lblrecord.Text = Thumb.Tables[0].Rows.Count.ToString();
-                    int count = Thumb.Tables[0].Rows.Count;
-                    string relation = Thumb.Tables[0].Rows[0]["Relationship"].ToString();
                     Session["caste"] = Thumb.Tables[0].Rows[0]["Community"].ToString();
                     Session["dob"] = Thumb.Tables[0].Rows[0]["DOB"].ToString();
                     // The session key names do not match the columns: "mobile" holds Mother_Phone,
