@@ -54,7 +54,7 @@ public partial class Transport_Master : System.Web.UI.Page
     /// </summary>
     static int mark, ar;
     SqlCommand SqlCmddd;
-    int g = 0;
+    int sno = 0;
     int j = -1;
     long p = 0;
     static int mrk;
@@ -1083,10 +1083,10 @@ public partial class Transport_Master : System.Web.UI.Page
         // short date uses slashes.
         string dt1 = DateTime.Now.ToShortDateString();
 
-        string[] spiltdate = dt1.Split('/');
-        string date = spiltdate[0];
-        string month = spiltdate[1];
-        string year = spiltdate[2];
+        string[] splitdate = dt1.Split('/');
+        string date = splitdate[0];
+        string month = splitdate[1];
+        string year = splitdate[2];
 
         // Gives day-month-year under a d/M/y culture, for example 7-3-2024; under M/d/y the first
         // two parts swap.
@@ -1144,8 +1144,8 @@ public partial class Transport_Master : System.Web.UI.Page
 
             saveworkbook(dt, sheetname, filenamewithext);
 
-            // The file name goes into the query string unencoded; g is always 0 on this instance.
-            string szURL = "Fileopenxl.aspx?act=download&fname=" + filenamewithext + "&sno=" + g;
+            // The file name goes into the query string unencoded; sno is always 0 on this instance.
+            string szURL = "Fileopenxl.aspx?act=download&fname=" + filenamewithext + "&sno=" + sno;
             // Response.Write puts the script ahead of the page markup, so it runs as soon as the
             // browser parses the response.
             Response.Write("<script language=javascript>window.open('" + szURL + "','Excel','scrollbars=yes,resizable=yes,status=yes,top=30,left=10,width=166,height=390');</script>");
@@ -1163,10 +1163,10 @@ public partial class Transport_Master : System.Web.UI.Page
         string usn = Session["usnew"].ToString();
         string dt1 = DateTime.Now.ToShortDateString();
 
-        string[] spiltdate = dt1.Split('/');
-        string date = spiltdate[0];
-        string month = spiltdate[1];
-        string year = spiltdate[2];
+        string[] splitdate = dt1.Split('/');
+        string date = splitdate[0];
+        string month = splitdate[1];
+        string year = splitdate[2];
 
         string datestr = date + '-' + month + '-' + year;
 
@@ -1222,7 +1222,7 @@ public partial class Transport_Master : System.Web.UI.Page
 
             saveworkbook(dt, sheetname, filenamewithext);
 
-            string szURL = "Fileopenxl.aspx?act=download&fname=" + filenamewithext + "&sno=" + g;
+            string szURL = "Fileopenxl.aspx?act=download&fname=" + filenamewithext + "&sno=" + sno;
             Response.Write("<script language=javascript>window.open('" + szURL + "','Excel','scrollbars=yes,resizable=yes,status=yes,top=30,left=10,width=166,height=390');</script>");
         }
 
@@ -1238,10 +1238,10 @@ public partial class Transport_Master : System.Web.UI.Page
         string usn = Session["usnew"].ToString();
         string dt1 = DateTime.Now.ToShortDateString();
 
-        string[] spiltdate = dt1.Split('/');
-        string date = spiltdate[0];
-        string month = spiltdate[1];
-        string year = spiltdate[2];
+        string[] splitdate = dt1.Split('/');
+        string date = splitdate[0];
+        string month = splitdate[1];
+        string year = splitdate[2];
 
         string datestr = date + '-' + month + '-' + year;
 
@@ -1284,7 +1284,7 @@ public partial class Transport_Master : System.Web.UI.Page
 
             saveworkbook(dt, sheetname, filenamewithext);
 
-            string szURL = "Fileopenxl.aspx?act=download&fname=" + filenamewithext + "&sno=" + g;
+            string szURL = "Fileopenxl.aspx?act=download&fname=" + filenamewithext + "&sno=" + sno;
             Response.Write("<script language=javascript>window.open('" + szURL + "','Excel','scrollbars=yes,resizable=yes,status=yes,top=30,left=10,width=166,height=390');</script>");
         }
 
@@ -1363,13 +1363,13 @@ public partial class Transport_Master : System.Web.UI.Page
                     // FindControl on a TextBox searches its naming container, so these lookups
                     // resolve only if txtfrom and txtto share one.
                     string fromdate = ((TextBox)(txt_events.FindControl("txtfrom"))).Text;
-                    string[] spiltfrom = fromdate.Split('/');
+                    string[] splitfrom = fromdate.Split('/');
                     // Both dates are sent as yyyy-mm-dd, so the range test orders them as calendar
                     // dates.
-                    string from = spiltfrom[2] + '-' + spiltfrom[1] + '-' + spiltfrom[0];
+                    string from = splitfrom[2] + '-' + splitfrom[1] + '-' + splitfrom[0];
                     string todate = ((TextBox)(txt_events.FindControl("txtto"))).Text;
-                    string[] spiltto = todate.Split('/');
-                    string to = spiltto[2] + '-' + spiltto[1] + '-' + spiltto[0];
+                    string[] splitto = todate.Split('/');
+                    string to = splitto[2] + '-' + splitto[1] + '-' + splitto[0];
                     // "is null" on the converted unload time keeps only rows whose prov_outtime is
                     // null. The query has no mtf_ignore filter.
                     SqlCmd = new SqlCommand("select a.Vehicle_No,CONVERT(varchar(10),a.Adm_Date,103) Adm_Date,CONVERT(varchar(10),a.in_time,103) inloaddate, a.in_time as loadtime ,c.Company_Name as Unit_No,CONVERT(varchar(10),a.prov_outtime,103) prov_outtimedate, a.prov_outtime as outtime from Registration a,Company c where a.Company_code=c.Company_code and c.Company_code=@unit and CONVERT(varchar(10),a.in_time,120)between @from and @to and CONVERT(varchar(10),a.prov_outtime,103) is null ", SqlConn);

@@ -17,7 +17,7 @@ public class transport_masterclas
     /// Sends an attachment named GridViewExp plus p, with the .xls extension; the writer is never
     /// rendered into, so the body is empty.
     /// </summary>
-    public static void hx001(int p)
+    public static void export_gridview(int p)
     {
 
         HttpContext.Current.Response.ClearContent();
