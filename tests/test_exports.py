@@ -1,4 +1,4 @@
-"""Job 13: the Excel exports of the loaded, unloaded and history lists, and the download page."""
+"""The Excel exports of the loaded, unloaded and history lists, and the download page."""
 import io
 import re
 import zipfile

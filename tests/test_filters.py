@@ -1,4 +1,4 @@
-"""Jobs 1 to 7: the page opens, its pickers, session, visible type, In/Out and GO."""
+"""The page opens, its pickers, session, visible type, In/Out and GO."""
 import re
 
 from conftest import register

@@ -1,4 +1,4 @@
-"""Jobs 8 to 10: registration lookup, history by mode and withdrawal."""
+"""Registration lookup, history by mode and withdrawal."""
 import re
 
 from conftest import register

@@ -1,4 +1,4 @@
-"""Job 14: the department timings page method, called as ASP.NET AJAX calls it."""
+"""The department timings page method, called as ASP.NET AJAX calls it."""
 import json
 import urllib.request
 

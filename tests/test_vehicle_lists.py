@@ -1,4 +1,4 @@
-"""Jobs 11 and 12: the loaded and unloaded vehicle lists, their options and paging."""
+"""The loaded and unloaded vehicle lists, their options and paging."""
 import datetime
 
 from conftest import register
